@@ -74,10 +74,10 @@ namespace security
                     return false;
                 }
                 // Bytes 32 to 35 are the transmit timestamp seconds, stored big-endian. They are
-                // reversed for the little-endian BitConverter, and the top bit is masked off. For
-                // example, 3600 seconds gives 1900-01-01 01:00:00.
+                // reversed for the little-endian BitConverter. For example, 3600 seconds gives
+                // 1900-01-01 01:00:00.
                 byte[] result = new Byte[4];
-                result[0] = (byte)(input[35] & 0x7F);
+                result[0] = input[35];
                 result[1] = input[34];
                 result[2] = input[33];
                 result[3] = input[32];
