@@ -16,7 +16,8 @@ namespace reportGeneration {
         /// Each value is an index into stdReportFonts, so the enum and the list must stay in the
         /// same order.
         /// </summary>
-        public enum ReportFont : int { NormalTNR = 0, BigBoldUnderlineTNR = 1, MiddleUnderlineTNR=2, NormalBoldTNR=3, SmallTNR = 4, NormalArial=5, BigBoldUnderlineArial=6, MiddleUnderlineArial=7, NormalBoldArial=8, SmallArial=9};
+        public enum ReportFont : int { NormalTNR = 0, BigBoldUnderlineTNR = 1, MiddleUnderlineTNR=2, NormalBoldTNR=3, SmallTNR = 4, NormalArial=5, BigBoldUnderlineArial=6, MiddleUnderlineArial=7, NormalBoldArial=8, SmallArial=9,
+            ReportHeaderForReportCaption=6, XProtokollueberschrift1=6, Report=6, BoldLarge=6, PageHeader=6, headline=6, ReportTitle=6, Bold=8, boldMedium=8};
         /// <summary>
         /// Static, so every report shares the same Font instances.
         /// </summary>

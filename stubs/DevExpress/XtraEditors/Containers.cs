@@ -341,6 +341,7 @@ namespace DevExpress.XtraEditors
         protected override void OnSizeChanged(EventArgs e)
         {
             base.OnSizeChanged(e);
+            split.Bounds = DisplayRectangle;
             ApplySplitter();
         }
 
