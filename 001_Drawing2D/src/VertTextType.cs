@@ -8,7 +8,8 @@ namespace Drawing2D
 		/// <summary>
 		/// Vertical placement of text relative to a point.
 		/// </summary>
-		Top,Middle,Bottom
+		Top,Middle,Bottom,
+		Center = Middle, Left = Bottom  // names VLoad's DynamicDrawing uses
 	}
     /// <summary>
     /// Relative TextPosition to pointf
@@ -18,6 +19,7 @@ namespace Drawing2D
 		/// <summary>
 		/// Horizontal placement of text relative to a point.
 		/// </summary>
-		Left,Middle,Right
+		Left,Middle,Right,
+		Top = Right, Bottom = Left  // names VLoad's DynamicDrawing uses
 	}
 }

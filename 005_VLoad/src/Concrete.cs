@@ -28,7 +28,7 @@ namespace VLoad
 
         public enum ConcreteTypes
         {
-            none,
+            select_concrete,
             C20_25,
             C25_30,
             C30_37,

@@ -9,7 +9,6 @@ using Newtonsoft.Json;
 using JsonSerializer = Newtonsoft.Json.JsonSerializer;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;
-using Common;
 using System.Diagnostics.CodeAnalysis;
 
 namespace VLoad {
