@@ -243,6 +243,7 @@ namespace DevExpress.XtraEditors
                 EditorButton editorButton = Properties.Buttons[i];
                 Button button = new Button();
                 button.Text = editorButton.Glyph;
+                button.Font = new Font(button.Font.FontFamily, 7f);
                 button.TabStop = false;
                 button.Dock = hideText && count == 1 ? DockStyle.Fill : DockStyle.Left;
                 button.Width = hideText ? Math.Max(Width / count, 16) : Math.Max(Height, 20);
