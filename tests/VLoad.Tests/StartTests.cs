@@ -13,8 +13,7 @@ namespace VLoad.Tests
     [Collection("VLoad UI")]
     public class StartTests
     {
-        // The file MainForm_Shown reads (it writes the path with a backslash; MONO_IOMAP maps it).
-        static readonly string db = Path.Combine(Application.StartupPath, "profileDb.vdb");
+        static readonly string db = Ui.Db;
 
         // Shows a MainForm on an STA thread, runs check on it and returns the captions of the
         // modal windows that opened meanwhile (each is answered with OK).
@@ -59,9 +58,7 @@ namespace VLoad.Tests
         [Fact]
         public void ShownMainFormLoadsTheDatabaseBesideTheProgramAndListsItsTypes()
         {
-            // Under the test host the program's folder is the host's; the database is put there.
-            bool put = !File.Exists(db);
-            if (put) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "profileDb.vdb"), db);
+            bool put = Ui.PutDb();
             try
             {
                 string[] types = null;

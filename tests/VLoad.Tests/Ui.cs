@@ -52,7 +52,6 @@ namespace VLoad.Tests
             return typeof(MainForm).GetMethod(method, All, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(mf, args);
         }
 
-        /// <summary>Clicks the first Button inside a control (the ButtonEdit add/delete buttons).</summary>
         /// <summary>Clicks a button, or the first button inside a control (the ButtonEdit add/delete
         /// buttons), also when its group is collapsed (PerformClick needs a visible button).</summary>
         public static void Press(Control c)
@@ -109,6 +108,17 @@ namespace VLoad.Tests
             return p;
         }
 
+        /// <summary>The database MainForm_Shown reads beside the program. Under the test host the
+        /// program's folder is the host's, so PutDb copies the database there; true when it did.</summary>
+        public static readonly string Db = Path.Combine(Application.StartupPath, "profileDb.vdb");
+
+        public static bool PutDb()
+        {
+            if (File.Exists(Db)) return false;
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "profileDb.vdb"), Db);
+            return true;
+        }
+
         public static void LoadDb()
         {
             Global.cdb = new DBEdit.ProfileDb();
@@ -121,6 +131,7 @@ namespace VLoad.Tests
         {
             Exception err = null;
             var ui = new Ui();
+            bool put = false;
             var t = new Thread(() =>
             {
                 Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
@@ -133,20 +144,11 @@ namespace VLoad.Tests
                     Global.filename = "";
                     Global.needSave = false;
                     Global.evidence = new Evidence(null);
-                    LoadDb();
+                    put = PutDb();
+                    Global.cdb = new DBEdit.ProfileDb();
                     ui.mf = new MainForm(startFile);
-                    // Under the test host Application.StartupPath is the SDK's host folder, which has
-                    // no profileDb.vdb: MainForm_Shown's load fails there, so the database comes from
-                    // the test folder, its types are listed beforehand and the close is refused.
-                    bool starting = true;
-                    ui.mf.FormClosing += (s, e) => { if (starting) e.Cancel = true; };
-                    foreach (DBEdit.ProfileType pt in Global.cdb.typeDesc)
-                        ui.F<DevExpress.XtraEditors.ComboBoxEdit>("comboBoxEditProfileType").Properties.Items.Add(pt.desc);
-                    ui.Answer(DialogResult.OK);
                     ui.mf.Show();
                     for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(10); }
-                    starting = false;
-                    if (!ui.Seen.Remove("MessageBoxForm|" + Txt("Error_DbError"))) ui.answers.Clear();
                     body(ui);
                 }
                 catch (Exception e)
@@ -158,6 +160,7 @@ namespace VLoad.Tests
                     Global.needSave = false;
                     if (ui.mf != null && !ui.mf.IsDisposed) ui.mf.Dispose();
                     timer.Stop();
+                    if (put) File.Delete(Db);
                 }
             });
             t.SetApartmentState(ApartmentState.STA);
