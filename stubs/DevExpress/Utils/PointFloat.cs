@@ -20,11 +20,6 @@ namespace DevExpress.Utils
         public float X { get; set; }
         public float Y { get; set; }
 
-        public PointF ToPointF()
-        {
-            return new PointF(X, Y);
-        }
-
         public override string ToString()
         {
             return X.ToString(CultureInfo.InvariantCulture) + ", " + Y.ToString(CultureInfo.InvariantCulture);

@@ -16,22 +16,13 @@ namespace DevExpress.Utils
 
     public enum WordWrap
     {
-        Default = 0,
         Wrap = 1,
         NoWrap = 2
     }
 
     public enum ToolTipIconType
     {
-        None = 0,
-        Application,
-        Asterisk,
-        Error,
-        Exclamation,
-        Hand,
-        Information,
-        Question,
-        Warning
+        None = 0
     }
 
     public class AppearanceOptions
@@ -103,7 +94,6 @@ namespace DevExpress.Utils
     public class HyperlinkClickEventArgs : EventArgs
     {
         public string Link { get; set; }
-        public string Text { get; set; }
     }
 
     public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);

@@ -10,10 +10,8 @@ namespace DevExpress.XtraBars.Alerter
 {
     public enum AlertFormLocation
     {
-        TopLeft = 0,
-        TopRight,
-        BottomLeft,
-        BottomRight
+        BottomLeft = 2,
+        BottomRight = 3
     }
 
     public class AlertInfo
@@ -37,12 +35,6 @@ namespace DevExpress.XtraBars.Alerter
 
     public class AlertClickEventArgs : EventArgs
     {
-        public AlertClickEventArgs(AlertInfo info)
-        {
-            Info = info;
-        }
-
-        public AlertInfo Info { get; private set; }
     }
 
     public delegate void AlertClickEventHandler(object sender, AlertClickEventArgs e);
@@ -99,14 +91,14 @@ namespace DevExpress.XtraBars.Alerter
             popup.ClientSize = new Size(PopupWidth, height);
 
             Rectangle area = Screen.FromControl(owner ?? popup).WorkingArea;
-            int x = FormLocation == AlertFormLocation.BottomLeft || FormLocation == AlertFormLocation.TopLeft ? area.Left + 8 : area.Right - popup.Width - 8;
-            int y = FormLocation == AlertFormLocation.TopLeft || FormLocation == AlertFormLocation.TopRight ? area.Top + 8 : area.Bottom - popup.Height - 8;
+            int x = FormLocation == AlertFormLocation.BottomLeft ? area.Left + 8 : area.Right - popup.Width - 8;
+            int y = area.Bottom - popup.Height - 8;
             popup.Location = new Point(x, y);
 
             EventHandler click = delegate
             {
                 if (AlertClick != null)
-                    AlertClick(this, new AlertClickEventArgs(info));
+                    AlertClick(this, new AlertClickEventArgs());
                 popup.Close();
             };
             popup.Click += click;

@@ -16,22 +16,11 @@ namespace DevExpress.XtraBars
 {
     public enum BarDockStyle
     {
-        None = 0,
-        Left,
-        Top,
-        Right,
-        Bottom,
-        Standalone
+        Top = 2
     }
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item)
-        {
-            Item = item;
-        }
-
-        public BarItem Item { get; private set; }
     }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
@@ -125,7 +114,7 @@ namespace DevExpress.XtraBars
         internal virtual void OnClick()
         {
             if (enabled && ItemClick != null)
-                ItemClick(this, new ItemClickEventArgs(this));
+                ItemClick(this, new ItemClickEventArgs());
         }
 
         /// <summary>Creates the ToolStripItem that shows this item in a menu or on a toolbar.</summary>
@@ -221,7 +210,7 @@ namespace DevExpress.XtraBars
                     }
                 }
                 if (CheckedChanged != null)
-                    CheckedChanged(this, new ItemClickEventArgs(this));
+                    CheckedChanged(this, new ItemClickEventArgs());
             }
         }
 
@@ -311,11 +300,6 @@ namespace DevExpress.XtraBars
             get { return (LinkPersistInfo)List[index]; }
         }
 
-        public int Add(LinkPersistInfo info)
-        {
-            return List.Add(info);
-        }
-
         public void AddRange(LinkPersistInfo[] infos)
         {
             foreach (LinkPersistInfo info in infos)
@@ -349,11 +333,6 @@ namespace DevExpress.XtraBars
             get { return (Bar)List[index]; }
         }
 
-        public int Add(Bar bar)
-        {
-            return List.Add(bar);
-        }
-
         public void AddRange(Bar[] bars)
         {
             foreach (Bar bar in bars)
@@ -373,11 +352,6 @@ namespace DevExpress.XtraBars
         public BarItem this[int index]
         {
             get { return (BarItem)List[index]; }
-        }
-
-        public int Add(BarItem item)
-        {
-            return List.Add(item);
         }
 
         public void AddRange(BarItem[] items)

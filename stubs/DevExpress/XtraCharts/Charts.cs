@@ -13,55 +13,34 @@ namespace DevExpress.XtraCharts
 {
     public enum DashStyle
     {
-        Empty = 0,
-        Solid,
-        Dash,
-        Dot,
-        DashDot,
-        DashDotDot
+        Solid = 1,
+        DashDot = 4,
+        DashDotDot = 5
     }
 
     public enum LegendAlignmentHorizontal
     {
-        Left = 0,
-        LeftOutside,
-        Center,
-        Right,
-        RightOutside
+        Left = 0
     }
 
     public enum LegendAlignmentVertical
     {
-        Top = 0,
-        TopOutside,
-        Center,
-        Bottom,
-        BottomOutside
+        TopOutside = 1
     }
 
     public enum LegendDirection
     {
-        TopToBottom = 0,
-        BottomToTop,
-        LeftToRight,
-        RightToLeft
+        LeftToRight = 2
     }
 
     public enum ResolveOverlappingMode
     {
-        None = 0,
-        Default,
-        HideOverlapped,
-        JustifyAroundPoint,
-        JustifyAllAroundPoint
+        Default = 1
     }
 
     public enum ScaleType
     {
-        Qualitative = 0,
-        Numerical,
-        DateTime,
-        Auto
+        Numerical = 1
     }
 
     public class AxisLabel
@@ -270,11 +249,6 @@ namespace DevExpress.XtraCharts
             get { return (SeriesPoint)List[index]; }
         }
 
-        public int Add(SeriesPoint point)
-        {
-            return List.Add(point);
-        }
-
         public void AddRange(SeriesPoint[] points)
         {
             foreach (SeriesPoint point in points)
@@ -335,14 +309,12 @@ namespace DevExpress.XtraCharts
 
     public class CustomDrawSeriesEventArgs : EventArgs
     {
-        public CustomDrawSeriesEventArgs(Series series, DrawOptions drawOptions, Size legendMarkerSize)
+        public CustomDrawSeriesEventArgs(DrawOptions drawOptions, Size legendMarkerSize)
         {
-            Series = series;
             SeriesDrawOptions = drawOptions;
             LegendMarkerSize = legendMarkerSize;
         }
 
-        public Series Series { get; private set; }
         public DrawOptions SeriesDrawOptions { get; private set; }
         public Size LegendMarkerSize { get; private set; }
         public Image LegendMarkerImage { get; set; }
@@ -440,7 +412,7 @@ namespace DevExpress.XtraCharts
                 return;
             foreach (Series series in Series)
             {
-                CustomDrawSeriesEventArgs args = new CustomDrawSeriesEventArgs(series, new DrawOptions(series.View != null ? series.View.Color : ForeColor), new Size(16, 10));
+                CustomDrawSeriesEventArgs args = new CustomDrawSeriesEventArgs(new DrawOptions(series.View != null ? series.View.Color : ForeColor), new Size(16, 10));
                 if (CustomDrawSeries != null)
                     CustomDrawSeries(this, args);
                 if (args.LegendMarkerImage != null)

@@ -14,32 +14,20 @@ namespace DevExpress.XtraEditors
 {
     public enum ImageLocation
     {
-        Default = 0,
-        TopCenter,
-        TopLeft,
-        TopRight,
-        MiddleCenter,
-        MiddleLeft,
-        MiddleRight,
-        BottomCenter,
-        BottomLeft,
-        BottomRight
+        TopLeft = 2,
+        MiddleCenter = 4,
+        MiddleLeft = 5
     }
 
     /// <summary>Zero is None.</summary>
     public enum NavigatorButtonsTextLocation
     {
-        None = 0,
-        Center,
-        Begin,
-        End
+        Center = 1
     }
 
     public enum SplitFixedPanel
     {
-        None = 0,
-        Panel1,
-        Panel2
+        None = 0
     }
 
     /// <summary>
@@ -133,7 +121,7 @@ namespace DevExpress.XtraEditors
                 return;
             Match match = Href.Match(Text ?? "");
             if (match.Success)
-                HyperlinkClick(this, new HyperlinkClickEventArgs { Link = match.Groups[1].Value, Text = DisplayText });
+                HyperlinkClick(this, new HyperlinkClickEventArgs { Link = match.Groups[1].Value });
         }
     }
 
@@ -146,27 +134,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A real Button, so it serves as a form's AcceptButton/CancelButton.</summary>
-    public class BaseButton : Button
-    {
-        public BaseButton()
-        {
-            Appearance = new AppearanceObject();
-            Appearance.Changed += delegate
-            {
-                if (!Appearance.BackColor.IsEmpty)
-                    BackColor = Appearance.BackColor;
-                if (!Appearance.ForeColor.IsEmpty)
-                    ForeColor = Appearance.ForeColor;
-                if (Appearance.Font != null)
-                    Font = Appearance.Font;
-            };
-        }
-
-        public new AppearanceObject Appearance { get; private set; }
-        public BorderStyles BorderStyle { get; set; }
-    }
-
-    public class SimpleButton : BaseButton
+    public class SimpleButton : Button
     {
         readonly SimpleButtonImageOptions imageOptions = new SimpleButtonImageOptions();
 
@@ -333,8 +301,6 @@ namespace DevExpress.XtraEditors
             set
             {
                 fixedPanel = value;
-                split.FixedPanel = value == SplitFixedPanel.Panel1 ? System.Windows.Forms.FixedPanel.Panel1
-                    : value == SplitFixedPanel.Panel2 ? System.Windows.Forms.FixedPanel.Panel2 : System.Windows.Forms.FixedPanel.None;
             }
         }
 

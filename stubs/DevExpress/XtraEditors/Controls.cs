@@ -7,14 +7,8 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum BorderStyles
     {
-        Default = 0,
-        NoBorder,
-        Simple,
-        Flat,
-        HotFlat,
-        UltraFlat,
-        Style3D,
-        Office2003
+        NoBorder = 1,
+        Simple = 2
     }
 
     /// <summary>Zero is Combo; resx stores these numbers for EditorButton kinds.</summary>
@@ -23,37 +17,20 @@ namespace DevExpress.XtraEditors.Controls
         Combo = 0,
         Ellipsis,
         Plus,
-        Minus,
-        Delete,
-        Up,
-        Down,
-        Left,
-        Right,
-        OK,
-        Close,
-        Search,
-        Clear,
-        Undo,
-        Redo,
-        DropDown,
-        Glyph
+        Minus
     }
 
     public enum PictureSizeMode
     {
-        Clip = 0,
-        Stretch,
-        Zoom,
-        Squeeze,
-        StretchHorizontal,
-        StretchVertical
+        Zoom = 2,
+        Squeeze = 3
     }
 
     public enum TextEditStyles
     {
         Standard = 0,
-        DisableTextEditor,
-        HideTextEditor
+        DisableTextEditor = 1,
+        HideTextEditor = 2
     }
 
     public class EditorButton
@@ -80,15 +57,6 @@ namespace DevExpress.XtraEditors.Controls
                     case ButtonPredefines.Combo: return "\u25BE";
                     case ButtonPredefines.Plus: return "+";
                     case ButtonPredefines.Minus: return "\u2212";
-                    case ButtonPredefines.Delete: return "\u00D7";
-                    case ButtonPredefines.Close: return "\u00D7";
-                    case ButtonPredefines.Clear: return "\u00D7";
-                    case ButtonPredefines.Up: return "\u25B2";
-                    case ButtonPredefines.Down: return "\u25BC";
-                    case ButtonPredefines.Left: return "\u25C0";
-                    case ButtonPredefines.Right: return "\u25B6";
-                    case ButtonPredefines.OK: return "\u2713";
-                    case ButtonPredefines.DropDown: return "\u25BE";
                     default: return "...";
                 }
             }
@@ -141,11 +109,6 @@ namespace DevExpress.XtraEditors.Controls
             get { return (EditorButton)List[index]; }
         }
 
-        public int Add(EditorButton button)
-        {
-            return List.Add(button);
-        }
-
         public void AddRange(EditorButton[] buttons)
         {
             AddItems(buttons);
@@ -174,16 +137,6 @@ namespace DevExpress.XtraEditors.Controls
         {
             return List.IndexOf(item);
         }
-
-        public void Insert(int index, object item)
-        {
-            List.Insert(index, item);
-        }
-
-        public void Remove(object item)
-        {
-            List.Remove(item);
-        }
     }
 
     public class RadioGroupItem
@@ -209,11 +162,6 @@ namespace DevExpress.XtraEditors.Controls
             get { return (RadioGroupItem)List[index]; }
         }
 
-        public int Add(RadioGroupItem item)
-        {
-            return List.Add(item);
-        }
-
         public void AddRange(RadioGroupItem[] items)
         {
             AddItems(items);
@@ -222,12 +170,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ButtonPressedEventArgs : EventArgs
     {
-        public ButtonPressedEventArgs(EditorButton button)
-        {
-            Button = button;
-        }
-
-        public EditorButton Button { get; private set; }
     }
 
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
@@ -238,23 +180,13 @@ namespace DevExpress.XtraEditors.Mask
     /// <summary>Zero is None: no mask.</summary>
     public enum MaskType
     {
-        None = 0,
-        DateTime,
-        DateTimeAdvancingCaret,
-        Numeric,
-        RegEx,
-        Regular,
-        Simple,
-        Custom
+        None = 0
     }
 
     /// <summary>Zero is Default.</summary>
     public enum AutoCompleteType
     {
-        Default = 0,
-        None,
-        Strong,
-        Optimistic
+        Default = 0
     }
 
     /// <summary>Masks are stored only: the stand-in edits accept any text.</summary>

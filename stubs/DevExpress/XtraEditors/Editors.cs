@@ -15,11 +15,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class BaseControl : Control
-    {
-    }
-
-    public class BaseStyleControl : BaseControl
+    public class BaseStyleControl : Control
     {
         BorderStyles borderStyle;
 
@@ -53,7 +49,7 @@ namespace DevExpress.XtraEditors
     /// An editor: a Control around one inner Windows Forms control, with its settings in
     /// Properties (a repository item) and its value in EditValue.
     /// </summary>
-    public abstract class BaseEdit : BaseControl
+    public abstract class BaseEdit : Control
     {
         readonly RepositoryItem properties;
 
@@ -225,7 +221,7 @@ namespace DevExpress.XtraEditors
         protected virtual void OnButtonClick(EditorButton button)
         {
             if (ButtonClick != null)
-                ButtonClick(this, new ButtonPressedEventArgs(button));
+                ButtonClick(this, new ButtonPressedEventArgs());
         }
 
         protected override void OnPropertiesChanged()
@@ -483,26 +479,11 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class BaseSpinEdit : BaseEdit
-    {
-        protected override RepositoryItem CreateProperties()
-        {
-            return new RepositoryItemSpinEdit();
-        }
-
-        public override object EditValue { get; set; }
-
-        protected override Control InnerControl
-        {
-            get { return null; }
-        }
-    }
-
     /// <summary>
     /// A NumericUpDown. Value is a decimal kept within Properties.MinValue/MaxValue (both 0:
     /// no limits; MaxValue not above MinValue: no upper limit). IsFloatValue shows decimals.
     /// </summary>
-    public class SpinEdit : BaseSpinEdit
+    public class SpinEdit : BaseEdit
     {
         readonly NumericUpDown numeric;
         bool syncing;
@@ -610,23 +591,8 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class BaseCheckEdit : BaseEdit
-    {
-        protected override RepositoryItem CreateProperties()
-        {
-            return new RepositoryItemCheckEdit();
-        }
-
-        public override object EditValue { get; set; }
-
-        protected override Control InnerControl
-        {
-            get { return null; }
-        }
-    }
-
     /// <summary>A CheckBox; Properties.Caption is its text.</summary>
-    public class CheckEdit : BaseCheckEdit
+    public class CheckEdit : BaseEdit
     {
         readonly CheckBox checkBox;
 
@@ -889,8 +855,6 @@ namespace DevExpress.XtraEditors
                 return area;
             switch (mode)
             {
-                case PictureSizeMode.Stretch:
-                    return area;
                 case PictureSizeMode.Zoom:
                 case PictureSizeMode.Squeeze:
                     float scale = Math.Min((float)area.Width / size.Width, (float)area.Height / size.Height);
@@ -898,10 +862,6 @@ namespace DevExpress.XtraEditors
                         scale = Math.Min(scale, 1f);
                     int w = (int)(size.Width * scale), h = (int)(size.Height * scale);
                     return new Rectangle(area.X + (area.Width - w) / 2, area.Y + (area.Height - h) / 2, w, h);
-                case PictureSizeMode.StretchHorizontal:
-                    return new Rectangle(area.X, area.Y, area.Width, size.Height);
-                case PictureSizeMode.StretchVertical:
-                    return new Rectangle(area.X, area.Y, size.Width, area.Height);
                 default:
                     return new Rectangle(area.Location, size);
             }

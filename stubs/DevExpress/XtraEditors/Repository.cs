@@ -233,11 +233,6 @@ namespace DevExpress.XtraEditors.Repository
             get { return (RepositoryItem)List[index]; }
         }
 
-        public int Add(RepositoryItem item)
-        {
-            return List.Add(item);
-        }
-
         public void AddRange(RepositoryItem[] items)
         {
             foreach (RepositoryItem item in items)

@@ -44,11 +44,6 @@ namespace DevExpress.XtraGrid
             get { return (BaseView)List[index]; }
         }
 
-        public int Add(BaseView view)
-        {
-            return List.Add(view);
-        }
-
         public void AddRange(BaseView[] views)
         {
             foreach (BaseView view in views)
@@ -186,11 +181,6 @@ namespace DevExpress.XtraGrid.Columns
 
     public class GridColumnSummaryItemCollection : CollectionBase
     {
-        public int Add(GridSummaryItem item)
-        {
-            return List.Add(item);
-        }
-
         public void AddRange(GridSummaryItem[] items)
         {
             foreach (GridSummaryItem item in items)
@@ -303,11 +293,6 @@ namespace DevExpress.XtraGrid.Columns
             }
         }
 
-        public int Add(GridColumn column)
-        {
-            return List.Add(column);
-        }
-
         public void AddRange(GridColumn[] columns)
         {
             foreach (GridColumn column in columns)
@@ -372,16 +357,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CellValueChangedEventArgs : EventArgs
     {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value)
-        {
-            RowHandle = rowHandle;
-            Column = column;
-            Value = value;
-        }
-
-        public int RowHandle { get; private set; }
-        public GridColumn Column { get; private set; }
-        public object Value { get; private set; }
     }
 
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
@@ -673,11 +648,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0)
                 return;
-            DataGridView grid = (DataGridView)sender;
-            GridColumn column;
-            columnsOf.TryGetValue(grid.Columns[e.ColumnIndex], out column);
             if (CellValueChanged != null)
-                CellValueChanged(this, new CellValueChangedEventArgs(e.RowIndex, column, grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
+                CellValueChanged(this, new CellValueChangedEventArgs());
         }
 
         /// <summary>With EnterMoveNextColumn, Enter moves to the next cell in the row.</summary>

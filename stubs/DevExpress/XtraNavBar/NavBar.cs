@@ -15,34 +15,17 @@ namespace DevExpress.XtraNavBar
 {
     public enum NavBarGroupStyle
     {
-        Default = 0,
-        SmallIconsText,
-        SmallIconsList,
-        LargeIconsText,
-        LargeIconsList,
-        ControlContainer
+        ControlContainer = 5
     }
 
     public class NavBarGroupEventArgs : EventArgs
     {
-        public NavBarGroupEventArgs(NavBarGroup group)
-        {
-            Group = group;
-        }
-
-        public NavBarGroup Group { get; private set; }
     }
 
     public delegate void NavBarGroupEventHandler(object sender, NavBarGroupEventArgs e);
 
     public class NavBarLinkEventArgs : EventArgs
     {
-        public NavBarLinkEventArgs(NavBarItemLink link)
-        {
-            Link = link;
-        }
-
-        public NavBarItemLink Link { get; private set; }
     }
 
     public delegate void NavBarLinkEventHandler(object sender, NavBarLinkEventArgs e);
@@ -50,7 +33,6 @@ namespace DevExpress.XtraNavBar
     public class NavElementImageOptions
     {
         public int LargeImageIndex { get; set; }
-        public int SmallImageIndex { get; set; }
     }
 
     public class NavBarAppearances
@@ -109,7 +91,7 @@ namespace DevExpress.XtraNavBar
         internal void RaiseLinkClicked(NavBarItemLink link)
         {
             if (LinkClicked != null)
-                LinkClicked(this, new NavBarLinkEventArgs(link));
+                LinkClicked(this, new NavBarLinkEventArgs());
         }
     }
 
@@ -138,11 +120,6 @@ namespace DevExpress.XtraNavBar
             get { return (NavBarItemLink)List[index]; }
         }
 
-        public int Add(NavBarItemLink link)
-        {
-            return List.Add(link);
-        }
-
         public void AddRange(NavBarItemLink[] links)
         {
             foreach (NavBarItemLink link in links)
@@ -155,11 +132,6 @@ namespace DevExpress.XtraNavBar
         public NavBarItem this[int index]
         {
             get { return (NavBarItem)List[index]; }
-        }
-
-        public int Add(NavBarItem item)
-        {
-            return List.Add(item);
         }
 
         public void AddRange(NavBarItem[] items)
@@ -244,11 +216,6 @@ namespace DevExpress.XtraNavBar
             get { return (NavBarGroup)List[index]; }
         }
 
-        public int Add(NavBarGroup group)
-        {
-            return List.Add(group);
-        }
-
         public void AddRange(NavBarGroup[] groups)
         {
             foreach (NavBarGroup group in groups)
@@ -291,7 +258,7 @@ namespace DevExpress.XtraNavBar
         public NavBarItemCollection Items { get; private set; }
         public NavBarAppearances Appearance { get; private set; }
         public OptionsNavPane OptionsNavPane { get; private set; }
-        public BaseViewInfoRegistrator View { get; set; }
+        public Office3ViewInfoRegistrator View { get; set; }
 
         public event NavBarGroupEventHandler ActiveGroupChanged;
 
@@ -306,7 +273,7 @@ namespace DevExpress.XtraNavBar
                 UpdateHeaders();
                 PerformLayout();
                 if (ActiveGroupChanged != null)
-                    ActiveGroupChanged(this, new NavBarGroupEventArgs(value));
+                    ActiveGroupChanged(this, new NavBarGroupEventArgs());
             }
         }
 
@@ -457,12 +424,7 @@ namespace DevExpress.XtraNavBar
 
 namespace DevExpress.XtraNavBar.ViewInfo
 {
-    /// <summary>Paint styles are not drawn by the stand-in.</summary>
-    public class BaseViewInfoRegistrator
-    {
-    }
-
-    public class Office3ViewInfoRegistrator : BaseViewInfoRegistrator
+    public class Office3ViewInfoRegistrator
     {
     }
 }

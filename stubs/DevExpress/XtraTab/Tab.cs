@@ -14,14 +14,6 @@ namespace DevExpress.XtraTab
 {
     public class TabPageChangedEventArgs : EventArgs
     {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page)
-        {
-            PrevPage = prevPage;
-            Page = page;
-        }
-
-        public XtraTabPage PrevPage { get; private set; }
-        public XtraTabPage Page { get; private set; }
     }
 
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
@@ -29,7 +21,6 @@ namespace DevExpress.XtraTab
     public class XtraTabPage : TabPage
     {
         bool pageVisible = true;
-        bool pageEnabled = true;
 
         internal XtraTabControl Owner { get; set; }
 
@@ -44,12 +35,6 @@ namespace DevExpress.XtraTab
                 if (Owner != null)
                     Owner.UpdatePageVisibility(this);
             }
-        }
-
-        public bool PageEnabled
-        {
-            get { return pageEnabled; }
-            set { pageEnabled = value; Enabled = value; }
         }
     }
 
@@ -131,10 +116,9 @@ namespace DevExpress.XtraTab
             XtraTabPage page = SelectedTabPage;
             if (page == lastPage)
                 return;
-            XtraTabPage prev = lastPage;
             lastPage = page;
             if (SelectedPageChanged != null)
-                SelectedPageChanged(this, new TabPageChangedEventArgs(prev, page));
+                SelectedPageChanged(this, new TabPageChangedEventArgs());
         }
 
         internal void UpdatePageVisibility(XtraTabPage page)

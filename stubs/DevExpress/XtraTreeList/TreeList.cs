@@ -17,13 +17,11 @@ namespace DevExpress.XtraTreeList
 {
     public class FocusedNodeChangedEventArgs : EventArgs
     {
-        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node)
+        public FocusedNodeChangedEventArgs(TreeListNode node)
         {
-            OldNode = oldNode;
             Node = node;
         }
 
-        public TreeListNode OldNode { get; private set; }
         public TreeListNode Node { get; private set; }
     }
 
@@ -31,15 +29,13 @@ namespace DevExpress.XtraTreeList
 
     public class GetCustomNodeCellStyleEventArgs : EventArgs
     {
-        public GetCustomNodeCellStyleEventArgs(TreeListNode node, TreeListColumn column, AppearanceObject appearance)
+        public GetCustomNodeCellStyleEventArgs(TreeListNode node, AppearanceObject appearance)
         {
             Node = node;
-            Column = column;
             Appearance = appearance;
         }
 
         public TreeListNode Node { get; private set; }
-        public TreeListColumn Column { get; private set; }
         public AppearanceObject Appearance { get; private set; }
     }
 
@@ -110,11 +106,6 @@ namespace DevExpress.XtraTreeList
             get { return (TreeListColumn)List[index]; }
         }
 
-        public int Add(TreeListColumn column)
-        {
-            return List.Add(column);
-        }
-
         public void AddRange(TreeListColumn[] columns)
         {
             foreach (TreeListColumn column in columns)
@@ -158,7 +149,7 @@ namespace DevExpress.XtraTreeList
             };
             tree.DragDrop += delegate(object sender, DragEventArgs e) { OnDragDrop(e); };
             Controls.Add(tree);
-            nodes = new TreeListNodes(this, null, tree.Nodes);
+            nodes = new TreeListNodes(tree.Nodes);
             Columns = new TreeListColumnCollection();
             OptionsBehavior = new TreeListOptionsBehavior();
             OptionsBehavior.Changed += delegate { tree.AllowDrop = OptionsBehavior.DragNodes; };
@@ -193,18 +184,17 @@ namespace DevExpress.XtraTreeList
         {
             if (focusedNode == node)
                 return;
-            TreeListNode old = focusedNode;
             focusedNode = node;
             tree.Invalidate();
             if (FocusedNodeChanged != null)
-                FocusedNodeChanged(this, new FocusedNodeChangedEventArgs(old, node));
+                FocusedNodeChanged(this, new FocusedNodeChangedEventArgs(node));
         }
 
         /// <summary>Adds a node holding the given values (an object[] or one value) under parent (null: at the root).</summary>
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
         {
             object[] values = nodeData as object[] ?? new object[] { nodeData };
-            TreeListNode node = new TreeListNode(this, nextId++, values, parentNode);
+            TreeListNode node = new TreeListNode(nextId++, values);
             TreeListNodes target = parentNode != null ? parentNode.Nodes : nodes;
             target.treeNodes.Add(node.treeNode);
             if (OptionsNavigation.AutoFocusNewNode || (focusedNode == null && updateDepth == 0))
@@ -281,7 +271,7 @@ namespace DevExpress.XtraTreeList
             bool selected = e.Node == tree.SelectedNode;
             AppearanceObject appearance = new AppearanceObject();
             if (NodeCellStyle != null)
-                NodeCellStyle(this, new GetCustomNodeCellStyleEventArgs(node, Columns.Count > 0 ? Columns[0] : null, appearance));
+                NodeCellStyle(this, new GetCustomNodeCellStyleEventArgs(node, appearance));
             Color back = selected ? SystemColors.Highlight : (!appearance.BackColor.IsEmpty ? appearance.BackColor : tree.BackColor);
             Color fore = selected ? SystemColors.HighlightText : (!appearance.ForeColor.IsEmpty ? appearance.ForeColor : tree.ForeColor);
             Rectangle bounds = new Rectangle(e.Bounds.X, e.Bounds.Y, Math.Max(e.Bounds.Width, tree.ClientSize.Width - e.Bounds.X), e.Bounds.Height);
@@ -327,12 +317,10 @@ namespace DevExpress.XtraTreeList.Nodes
 {
     public class TreeListNodes : IEnumerable
     {
-        readonly TreeList owner;
         internal readonly TreeNodeCollection treeNodes;
 
-        internal TreeListNodes(TreeList owner, TreeListNode parent, TreeNodeCollection treeNodes)
+        internal TreeListNodes(TreeNodeCollection treeNodes)
         {
-            this.owner = owner;
             this.treeNodes = treeNodes;
         }
 
@@ -358,14 +346,13 @@ namespace DevExpress.XtraTreeList.Nodes
         internal readonly TreeNode treeNode;
         readonly object[] values;
 
-        internal TreeListNode(TreeList treeList, int id, object[] values, TreeListNode parent)
+        internal TreeListNode(int id, object[] values)
         {
-            TreeList = treeList;
             Id = id;
             this.values = values;
             treeNode = new TreeNode(values.Length > 0 && values[0] != null ? values[0].ToString() : "");
             treeNode.Tag = this;
-            Nodes = new TreeListNodes(treeList, this, treeNode.Nodes);
+            Nodes = new TreeListNodes(treeNode.Nodes);
         }
 
         internal static TreeListNode Of(TreeNode node)
@@ -373,14 +360,8 @@ namespace DevExpress.XtraTreeList.Nodes
             return node != null ? node.Tag as TreeListNode : null;
         }
 
-        public TreeList TreeList { get; private set; }
         public int Id { get; private set; }
         public TreeListNodes Nodes { get; private set; }
-
-        public TreeListNode ParentNode
-        {
-            get { return Of(treeNode.Parent); }
-        }
 
         /// <summary>The top-level ancestor (the node itself at the root).</summary>
         public TreeListNode RootNode

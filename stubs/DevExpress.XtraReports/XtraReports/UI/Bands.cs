@@ -16,11 +16,8 @@ namespace DevExpress.XtraReports.UI
 
     public enum PageBreak
     {
-        None = 0,
-        BeforeBand = 1,
         BeforeBandExceptFirstEntry = 2,
-        AfterBand = 3,
-        AfterBandExceptLastEntry = 4
+        AfterBand = 3
     }
 
     public class Band : XRControl

@@ -12,17 +12,11 @@ namespace DevExpress.XtraReports.UI
 {
     public enum HorizontalAnchorStyles
     {
-        None = 0,
-        Left = 1,
-        Right = 2,
-        Both = 3
+        None = 0
     }
 
     public enum VerticalAnchorStyles
     {
-        None = 0,
-        Top = 1,
-        Bottom = 2,
         Both = 3
     }
 
@@ -41,14 +35,7 @@ namespace DevExpress.XtraReports.UI
     {
         public XRBinding(string propertyName, object dataSource, string dataMember)
         {
-            PropertyName = propertyName;
-            DataSource = dataSource;
-            DataMember = dataMember;
         }
-
-        public string PropertyName { get; }
-        public object DataSource { get; }
-        public string DataMember { get; }
     }
 
     public class XRBindingCollection : CollectionBase
@@ -127,7 +114,6 @@ namespace DevExpress.XtraReports.UI
         public virtual float HeightF { get { return height; } set { height = value; } }
         public float BottomF { get { return top + height; } }
 
-        public int Left { get { return (int)Math.Round(left); } set { left = value; } }
         public int Top { get { return (int)Math.Round(top); } set { top = value; } }
         public int Width { get { return (int)Math.Round(WidthF); } set { WidthF = value; } }
         public int Height { get { return (int)Math.Round(HeightF); } set { HeightF = value; } }

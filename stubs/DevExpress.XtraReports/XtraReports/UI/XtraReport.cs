@@ -78,22 +78,6 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
-        public void ShowPreview()
-        {
-            Form form = CreatePreviewForm();
-            if (Application.MessageLoop)
-            {
-                form.FormClosed += (sender, e) => form.Dispose();
-                form.Show();
-            }
-            else
-            {
-                // no message loop on this thread to keep a modeless window alive
-                form.ShowDialog();
-                form.Dispose();
-            }
-        }
-
         Form CreatePreviewForm()
         {
             if (documentLines.Count == 0)
