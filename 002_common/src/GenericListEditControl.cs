@@ -126,7 +126,7 @@ namespace common
         /// <summary>
         /// A new item starts from GetNew and is added only when its edit returns OK.
         /// </summary>
-        public void AddItem()
+        private void AddItem()
         {
             try
             {
@@ -145,7 +145,7 @@ namespace common
         /// <summary>
         /// Edits a copy of the selected item, which replaces the item only on OK.
         /// </summary>
-        public void EditItem()
+        private void EditItem()
         {
             try
             {
@@ -167,7 +167,7 @@ namespace common
             }
         }
 
-        public void DeleteItem()
+        private void DeleteItem()
         {
             try
             {

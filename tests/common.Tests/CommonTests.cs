@@ -92,21 +92,21 @@ namespace common.Tests
                 string seen = null;
 
                 Answer<StringEditForm>(f => Find(f, "textEditValue").Text = "a", DialogResult.OK);
-                le.AddItem();
+                ((Button)Find(le, "simpleButtonAdd")).PerformClick();
                 Answer<StringEditForm>(f => Find(f, "textEditValue").Text = "b", DialogResult.OK);
-                le.AddItem();
+                ((Button)Find(le, "simpleButtonAdd")).PerformClick();
                 Answer<StringEditForm>(f => Find(f, "textEditValue").Text = "x", DialogResult.Cancel);
-                le.AddItem();
+                ((Button)Find(le, "simpleButtonAdd")).PerformClick();
                 Assert.Equal(new[] { "a", "b" }, le.Items);
 
                 box.SelectedIndex = 0;
                 Answer<StringEditForm>(f => { seen = f.s; Find(f, "textEditValue").Text = "c"; }, DialogResult.OK);
-                le.EditItem();
+                ((Button)Find(le, "simpleButtonEdit")).PerformClick();
                 Assert.Equal("a", seen);
                 Assert.Equal(new[] { "c", "b" }, le.Items);
                 Assert.Equal(new object[] { "<c>", "<b>" }, box.Items.Cast<object>());
 
-                le.DeleteItem();
+                ((Button)Find(le, "simpleButtonDelete")).PerformClick();
                 Assert.Equal(new[] { "b" }, le.Items);
                 Assert.Equal(new object[] { "<b>" }, box.Items.Cast<object>());
             }
