@@ -295,11 +295,6 @@ namespace DevExpress.XtraBars
 
     public class LinksInfo : CollectionBase
     {
-        public LinkPersistInfo this[int index]
-        {
-            get { return (LinkPersistInfo)List[index]; }
-        }
-
         public void AddRange(LinkPersistInfo[] infos)
         {
             foreach (LinkPersistInfo info in infos)
@@ -328,11 +323,6 @@ namespace DevExpress.XtraBars
 
     public class BarsCollection : CollectionBase
     {
-        public Bar this[int index]
-        {
-            get { return (Bar)List[index]; }
-        }
-
         public void AddRange(Bar[] bars)
         {
             foreach (Bar bar in bars)
@@ -347,11 +337,6 @@ namespace DevExpress.XtraBars
         internal BarItems(BarManager manager)
         {
             this.manager = manager;
-        }
-
-        public BarItem this[int index]
-        {
-            get { return (BarItem)List[index]; }
         }
 
         public void AddRange(BarItem[] items)

@@ -97,11 +97,6 @@ namespace DevExpress.XtraCharts
 
     public class ConstantLineCollection : CollectionBase
     {
-        public ConstantLine this[int index]
-        {
-            get { return (ConstantLine)List[index]; }
-        }
-
         public int Add(ConstantLine line)
         {
             return List.Add(line);
@@ -165,11 +160,6 @@ namespace DevExpress.XtraCharts
 
     public class ChartTitleCollection : CollectionBase
     {
-        public ChartTitle this[int index]
-        {
-            get { return (ChartTitle)List[index]; }
-        }
-
         public int Add(ChartTitle title)
         {
             return List.Add(title);
@@ -244,11 +234,6 @@ namespace DevExpress.XtraCharts
 
     public class SeriesPointCollection : CollectionBase
     {
-        public SeriesPoint this[int index]
-        {
-            get { return (SeriesPoint)List[index]; }
-        }
-
         public void AddRange(SeriesPoint[] points)
         {
             foreach (SeriesPoint point in points)
@@ -276,11 +261,6 @@ namespace DevExpress.XtraCharts
 
     public class SeriesCollection : CollectionBase
     {
-        public Series this[int index]
-        {
-            get { return (Series)List[index]; }
-        }
-
         public int Add(Series series)
         {
             return List.Add(series);

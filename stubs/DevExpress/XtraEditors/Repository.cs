@@ -228,11 +228,6 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCollection : CollectionBase
     {
-        public RepositoryItem this[int index]
-        {
-            get { return (RepositoryItem)List[index]; }
-        }
-
         public void AddRange(RepositoryItem[] items)
         {
             foreach (RepositoryItem item in items)

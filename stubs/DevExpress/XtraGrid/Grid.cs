@@ -39,11 +39,6 @@ namespace DevExpress.XtraGrid
 
     public class ViewRepositoryCollection : CollectionBase
     {
-        public BaseView this[int index]
-        {
-            get { return (BaseView)List[index]; }
-        }
-
         public void AddRange(BaseView[] views)
         {
             foreach (BaseView view in views)
@@ -273,24 +268,6 @@ namespace DevExpress.XtraGrid.Columns
         internal GridColumnCollection(ColumnView view)
         {
             this.view = view;
-        }
-
-        public GridColumn this[int index]
-        {
-            get { return (GridColumn)List[index]; }
-        }
-
-        public GridColumn this[string fieldName]
-        {
-            get
-            {
-                foreach (GridColumn column in List)
-                {
-                    if (column.FieldName == fieldName)
-                        return column;
-                }
-                return null;
-            }
         }
 
         public void AddRange(GridColumn[] columns)

@@ -115,11 +115,6 @@ namespace DevExpress.XtraNavBar
                 Changed(this, EventArgs.Empty);
         }
 
-        public NavBarItemLink this[int index]
-        {
-            get { return (NavBarItemLink)List[index]; }
-        }
-
         public void AddRange(NavBarItemLink[] links)
         {
             foreach (NavBarItemLink link in links)
@@ -129,11 +124,6 @@ namespace DevExpress.XtraNavBar
 
     public class NavBarItemCollection : CollectionBase
     {
-        public NavBarItem this[int index]
-        {
-            get { return (NavBarItem)List[index]; }
-        }
-
         public void AddRange(NavBarItem[] items)
         {
             foreach (NavBarItem item in items)
@@ -209,11 +199,6 @@ namespace DevExpress.XtraNavBar
         internal NavBarGroupCollection(NavBarControl owner)
         {
             this.owner = owner;
-        }
-
-        public NavBarGroup this[int index]
-        {
-            get { return (NavBarGroup)List[index]; }
         }
 
         public void AddRange(NavBarGroup[] groups)

@@ -101,11 +101,6 @@ namespace DevExpress.XtraTreeList
 
     public class TreeListColumnCollection : CollectionBase
     {
-        public TreeListColumn this[int index]
-        {
-            get { return (TreeListColumn)List[index]; }
-        }
-
         public void AddRange(TreeListColumn[] columns)
         {
             foreach (TreeListColumn column in columns)
