@@ -34,12 +34,18 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J04_OpenThroughTheDialogAndFromTheCommandLine()
+        public void J04_OpenThroughTheDialogAndFromTheCommandLineKeepsTheStoredValues()
         {
-            string file = Ui.TempFile();
+            string file = Ui.TempFile(), fixedFile = Ui.TempFile();
             Project p = Ui.Valid(false);
             p.projectName = "Wall A";
             Assert.True(Project.Save(file, p));
+            Project z = Ui.Valid(true);   // Z 18 needs b >= 82: b 80 is kept and flagged
+            z.profileType = 1;
+            z.profileForm = 1;
+            z.profileName = "Z 18";
+            z.Le = 20;
+            Assert.True(Project.Save(fixedFile, z));
             Ui.Run(ui =>
             {
                 ui.AnswerFile(file);
@@ -47,13 +53,18 @@ namespace VLoad.Tests
                 Assert.Equal(file, Global.filename);
                 Assert.Equal("Wall A", ui.F<TextEdit>("textEditProjectName").Text);
                 Assert.Equal("U 603", ui.F<ComboBoxEdit>("comboBoxEditProfileForm").SelectedItem);
+                ui.AnswerFile(fixedFile);
+                Click(ui, "barButtonItemFileOpen");
+                Assert.Equal(new[] { 80.0, 20.0 }, new[] { Global.project.b, Global.project.Le });
+                Assert.Equal(20m, ui.F<SpinEdit>("spinEditGeometry_Le").Value);
+                Assert.Equal(string.Format(Ui.Txt("InputCheck_Wrong"), Ui.Txt("InputCheck_b_value")), Ui.F<LabelControl>(ui.F<StatusControl>("statusControl1"), "labelControlMsg").Text);
             });
             Ui.Run(ui =>
             {
-                Assert.Equal(file, Global.filename);
+                Assert.Equal(fixedFile, Global.filename);
                 Assert.False(Global.needSave);
-                Assert.Equal("Wall A", ui.F<TextEdit>("textEditProjectName").Text);
-            }, file);
+                Assert.Equal(20.0, Global.project.Le);
+            }, fixedFile);
         }
 
         [Fact]

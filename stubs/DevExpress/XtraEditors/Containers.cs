@@ -2,8 +2,10 @@
 // labels, buttons, panels, group boxes, split containers, forms and the message box, all on
 // their Windows Forms counterparts.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -30,14 +32,20 @@ namespace DevExpress.XtraEditors
         None = 0
     }
 
+    /// <summary>Zero is Default. Vertical: the label keeps its width and takes the height of its wrapped text.</summary>
+    public enum LabelAutoSizeMode
+    {
+        Vertical = 2
+    }
+
     /// <summary>
     /// Draws its Text. With AllowHtmlString the tags are left out of the drawn text, and a click
-    /// on a label holding &lt;href=link&gt; raises HyperlinkClick with that link.
+    /// on the text of a &lt;href=link&gt; raises HyperlinkClick with that link as written.
     /// </summary>
     public class LabelControl : BaseStyleControl
     {
         static readonly Regex Tag = new Regex("<[^>]*>");
-        static readonly Regex Href = new Regex("<href\\s*=\\s*\"?([^\">]*)\"?\\s*>", RegexOptions.IgnoreCase);
+        static readonly Regex Href = new Regex("^<href\\s*=\\s*(.*?)\\s*>$", RegexOptions.IgnoreCase);
         bool allowHtmlString;
 
         public LabelControl()
@@ -55,25 +63,65 @@ namespace DevExpress.XtraEditors
             set { allowHtmlString = value; Invalidate(); }
         }
 
+        public LabelAutoSizeMode AutoSizeMode { get; set; }
+
         public event HyperlinkClickEventHandler HyperlinkClick;
 
         /// <summary>The text as drawn: without tags when AllowHtmlString is set.</summary>
         string DisplayText
         {
-            get
+            get { return Parse(null); }
+        }
+
+        /// <summary>
+        /// The text as drawn; links, when given, gets each link's value as written in its href
+        /// (quotes included) and the characters of the drawn text that it covers.
+        /// </summary>
+        string Parse(List<KeyValuePair<string, CharacterRange>> links)
+        {
+            string text = Text ?? "";
+            if (!allowHtmlString)
+                return text;
+            StringBuilder shown = new StringBuilder();
+            string link = null;
+            int start = 0, at = 0;
+            foreach (Match tag in Tag.Matches(text))
             {
-                string text = Text ?? "";
-                if (!allowHtmlString)
-                    return text;
-                text = Regex.Replace(text, "<br\\s*/?>", "\n", RegexOptions.IgnoreCase);
-                text = Tag.Replace(text, "");
-                return text.Replace("&lt;", "<").Replace("&gt;", ">").Replace("&amp;", "&");
+                shown.Append(Decode(text.Substring(at, tag.Index - at)));
+                at = tag.Index + tag.Length;
+                Match href = Href.Match(tag.Value);
+                if (Regex.IsMatch(tag.Value, "^<br\\s*/?>$", RegexOptions.IgnoreCase))
+                {
+                    shown.Append('\n');
+                }
+                else if (href.Success)
+                {
+                    link = href.Groups[1].Value;
+                    start = shown.Length;
+                }
+                else if (link != null && tag.Value.StartsWith("</href", StringComparison.OrdinalIgnoreCase))
+                {
+                    if (links != null)
+                        links.Add(new KeyValuePair<string, CharacterRange>(link, new CharacterRange(start, shown.Length - start)));
+                    link = null;
+                }
             }
+            return shown.Append(Decode(text.Substring(at))).ToString();
+        }
+
+        static string Decode(string text)
+        {
+            return text.Replace("&lt;", "<").Replace("&gt;", ">").Replace("&amp;", "&");
         }
 
         bool Wraps
         {
             get { return Appearance.TextOptions.WordWrap == WordWrap.Wrap; }
+        }
+
+        Rectangle TextArea
+        {
+            get { return new Rectangle(Padding.Left, Padding.Top, Width - Padding.Horizontal, Height - Padding.Vertical); }
         }
 
         protected override void OnTextChanged(EventArgs e)
@@ -89,9 +137,18 @@ namespace DevExpress.XtraEditors
             GrowToText();
         }
 
-        /// <summary>Unwrapped labels widen to show their whole text.</summary>
+        /// <summary>
+        /// Unwrapped labels widen to show their whole text; a label with vertical auto-size takes
+        /// the height of its text wrapped at its width.
+        /// </summary>
         void GrowToText()
         {
+            if (AutoSizeMode == LabelAutoSizeMode.Vertical)
+            {
+                Size text = TextRenderer.MeasureText(DisplayText, Font, new Size(TextArea.Width, int.MaxValue), TextFormatFlags.WordBreak | TextFormatFlags.NoPrefix);
+                Height = Math.Max(text.Height, Font.Height) + Padding.Vertical;
+                return;
+            }
             if (Wraps || Dock != DockStyle.None || (Anchor & (AnchorStyles.Left | AnchorStyles.Right)) == (AnchorStyles.Left | AnchorStyles.Right))
                 return;
             Size needed = TextRenderer.MeasureText(DisplayText, Font) + new Size(Padding.Horizontal, Padding.Vertical);
@@ -104,24 +161,49 @@ namespace DevExpress.XtraEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            Rectangle area = new Rectangle(Padding.Left, Padding.Top, Width - Padding.Horizontal, Height - Padding.Vertical);
-            TextFormatFlags flags = TextFormatFlags.Left | TextFormatFlags.Top | TextFormatFlags.NoPrefix;
-            if (Wraps)
-                flags |= TextFormatFlags.WordBreak;
             Color color = Enabled ? ForeColor : SystemColors.GrayText;
-            if (allowHtmlString && Href.IsMatch(Text ?? ""))
-                color = Color.Blue;
-            TextRenderer.DrawText(e.Graphics, DisplayText, Font, area, color, flags);
+            List<KeyValuePair<string, CharacterRange>> links = new List<KeyValuePair<string, CharacterRange>>();
+            string shown = Parse(links);
+            if (links.Count == 0)
+            {
+                TextFormatFlags flags = TextFormatFlags.Left | TextFormatFlags.Top | TextFormatFlags.NoPrefix;
+                if (Wraps)
+                    flags |= TextFormatFlags.WordBreak;
+                TextRenderer.DrawText(e.Graphics, shown, Font, TextArea, color, flags);
+                return;
+            }
+            // Text with links is drawn as it is measured for a click on a link.
+            using (StringFormat format = LinkFormat())
+            using (Brush brush = new SolidBrush(Enabled ? Color.Blue : color))
+                e.Graphics.DrawString(shown, Font, brush, TextArea, format);
         }
 
-        protected override void OnClick(EventArgs e)
+        StringFormat LinkFormat()
         {
-            base.OnClick(e);
-            if (!allowHtmlString || HyperlinkClick == null)
+            return new StringFormat(Wraps ? 0 : StringFormatFlags.NoWrap) { HotkeyPrefix = System.Drawing.Text.HotkeyPrefix.None };
+        }
+
+        /// <summary>A click on the text of a link raises HyperlinkClick with that link.</summary>
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            List<KeyValuePair<string, CharacterRange>> links = new List<KeyValuePair<string, CharacterRange>>();
+            string shown = Parse(links);
+            if (HyperlinkClick == null || links.Count == 0)
                 return;
-            Match match = Href.Match(Text ?? "");
-            if (match.Success)
-                HyperlinkClick(this, new HyperlinkClickEventArgs { Link = match.Groups[1].Value });
+            using (Graphics g = CreateGraphics())
+            using (StringFormat format = LinkFormat())
+            {
+                for (int i = 0; i < links.Count; i++)
+                {
+                    format.SetMeasurableCharacterRanges(new[] { links[i].Value });
+                    if (g.MeasureCharacterRanges(shown, Font, TextArea, format)[0].IsVisible(e.Location))
+                    {
+                        HyperlinkClick(this, new HyperlinkClickEventArgs { Link = links[i].Key });
+                        return;
+                    }
+                }
+            }
         }
     }
 

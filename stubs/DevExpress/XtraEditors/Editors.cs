@@ -485,23 +485,43 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class SpinEdit : BaseEdit
     {
-        readonly NumericUpDown numeric;
-        bool syncing;
+        readonly UserRangeUpDown numeric;
 
         public SpinEdit()
         {
-            numeric = new NumericUpDown();
+            numeric = new UserRangeUpDown();
             numeric.Minimum = decimal.MinValue;
             numeric.Maximum = decimal.MaxValue;
             numeric.ValueChanged += delegate
             {
                 UpdateDecimalPlaces();
-                if (!syncing)
-                    OnEditValueChanged();
+                OnEditValueChanged();
             };
             HostInner(numeric);
             Size = new Size(100, 20);
             UpdateDecimalPlaces();
+        }
+
+        /// <summary>
+        /// Holds within MinValue/MaxValue only what the user enters (spin buttons, arrow keys,
+        /// typed text once it is read); a value that code sets is kept as given.
+        /// </summary>
+        class UserRangeUpDown : NumericUpDown
+        {
+            public decimal Low = decimal.MinValue, High = decimal.MaxValue;
+
+            public override void UpButton() { base.UpButton(); Hold(); }
+
+            public override void DownButton() { base.DownButton(); Hold(); }
+
+            protected override void ValidateEditText() { base.ValidateEditText(); Hold(); }
+
+            void Hold()
+            {
+                decimal v = Math.Max(Low, Math.Min(High, Value));
+                if (v != Value)
+                    Value = v;
+            }
         }
 
         protected override RepositoryItem CreateProperties()
@@ -522,13 +542,7 @@ namespace DevExpress.XtraEditors
         public decimal Value
         {
             get { return numeric.Value; }
-            set
-            {
-                decimal v = Math.Max(numeric.Minimum, Math.Min(numeric.Maximum, value));
-                if (!Properties.IsFloatValue)
-                    v = Math.Round(v);
-                numeric.Value = v;
-            }
+            set { numeric.Value = Properties.IsFloatValue ? value : Math.Round(value); }
         }
 
         public override object EditValue
@@ -543,38 +557,17 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
+        /// <summary>MinValue/MaxValue (both 0: no range) bound what the user enters; the value stays.</summary>
         protected override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
             numeric.ReadOnly = Properties.ReadOnly;
             numeric.Increment = 1m;
             decimal min = Properties.MinValue, max = Properties.MaxValue;
-            syncing = true;
-            try
-            {
-                decimal old = numeric.Value;
-                if (min == 0m && max == 0m)
-                {
-                    numeric.Minimum = decimal.MinValue;
-                    numeric.Maximum = decimal.MaxValue;
-                }
-                else
-                {
-                    numeric.Minimum = decimal.MinValue;
-                    numeric.Maximum = max > min ? max : decimal.MaxValue;
-                    numeric.Minimum = min;
-                }
-                UpdateDecimalPlaces();
-                if (numeric.Value != old)
-                {
-                    syncing = false;
-                    OnEditValueChanged();
-                }
-            }
-            finally
-            {
-                syncing = false;
-            }
+            bool none = min == 0m && max == 0m;
+            numeric.Low = none ? decimal.MinValue : min;
+            numeric.High = none || max <= min ? decimal.MaxValue : max;
+            UpdateDecimalPlaces();
         }
 
         void UpdateDecimalPlaces()
