@@ -39,10 +39,10 @@ namespace VLoad
                 expositionList.Add(new ExpositionInfo(3, Properties.MaterialDesc.XF_desc,  "XF1", Properties.MaterialDesc.XF1_desc,  0,  0,  0, 1, "C25/30"));
                 expositionList.Add(new ExpositionInfo(3, Properties.MaterialDesc.XF_desc,  "XF2", Properties.MaterialDesc.XF2_desc,  0,  0,  0, 3, "C25/30 b) C35/45"));
                 expositionList.Add(new ExpositionInfo(3, Properties.MaterialDesc.XF_desc,  "XF3", Properties.MaterialDesc.XF3_desc,  0,  0,  0, 3, "C25/30 b) C35/45"));
-                expositionList.Add(new ExpositionInfo(4, Properties.MaterialDesc.XF_desc,  "XF4", Properties.MaterialDesc.XF4_desc,  0,  0,  0, 4, "C30/37 b) c) C40/50d)"));
-                expositionList.Add(new ExpositionInfo(4, Properties.MaterialDesc.XA_desc,  "XA1", Properties.MaterialDesc.XF1_desc,  0,  0,  0, 1, "C25/30"));
-                expositionList.Add(new ExpositionInfo(4, Properties.MaterialDesc.XA_desc,  "XA2", Properties.MaterialDesc.XF2_desc,  0,  0,  0, 3, "C35/45 a)"));
-                expositionList.Add(new ExpositionInfo(4, Properties.MaterialDesc.XA_desc,  "XA3", Properties.MaterialDesc.XF3_desc,  0,  0,  0, 3, "C35/45 a)"));
+                expositionList.Add(new ExpositionInfo(3, Properties.MaterialDesc.XF_desc,  "XF4", Properties.MaterialDesc.XF4_desc,  0,  0,  0, 4, "C30/37 b) c) C40/50d)"));
+                expositionList.Add(new ExpositionInfo(4, Properties.MaterialDesc.XA_desc,  "XA1", Properties.MaterialDesc.XA1_desc,  0,  0,  0, 1, "C25/30"));
+                expositionList.Add(new ExpositionInfo(4, Properties.MaterialDesc.XA_desc,  "XA2", Properties.MaterialDesc.XA2_desc,  0,  0,  0, 3, "C35/45 a)"));
+                expositionList.Add(new ExpositionInfo(4, Properties.MaterialDesc.XA_desc,  "XA3", Properties.MaterialDesc.XA3_desc,  0,  0,  0, 3, "C35/45 a)"));
             }
             catch (Exception)
             { }

@@ -215,16 +215,23 @@ namespace VLoad.Tests
                 {
                     rows = ExpositionClass.expositionList.Count;
                     note = Ui.F<MemoEdit>(f, "memoEditNote").Text;
-                    ExpositionClass.expositionList[3].Selected = true;   // XC4: cnom 40, C25/30
-                    ExpositionClass.expositionList[10].Selected = true;  // XF1
+                    // ticked as a click does (focus the row, check it, the check box's handler runs):
+                    // a class clears the others of its group, so XF4 clears XF1 and XA2 leaves XF4
+                    foreach (string cls in new[] { "XC4", "XF1", "XF4", "XA2" })
+                    {
+                        int row = ExpositionClass.expositionList.FindIndex(x => x.expClass == cls);
+                        Ui.F<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridViewMain").FocusedRowHandle = row;
+                        ExpositionClass.expositionList[row].Selected = true;
+                        f.GetType().GetMethod("repositoryItemCheckEditSelected_CheckedChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                    }
                 });
                 Ui.Press(ui.F<SimpleButton>("simpleButtonExpClass"));
                 Assert.Equal(17, rows);
                 Assert.Equal(VLoad.Properties.MaterialDesc.ExpClassNote, note);
-                Assert.Equal(new[] { 3, 10 }, Global.project.expClass);
-                Assert.Equal("XC4 / XF1", ui.F<TextEdit>("textEditExpClass").Text);
-                Assert.Equal(40.0, Global.project.cnom);
-                Assert.Equal(1, Global.project.concrete);
+                Assert.Equal(new[] { 3, 13, 15 }, Global.project.expClass);
+                Assert.Equal("XC4 / XF4 / XA2", ui.F<TextEdit>("textEditExpClass").Text);
+                Assert.Equal(40.0, Global.project.cnom);   // XC4: cnom 40
+                Assert.Equal(4, Global.project.concrete);  // XF4: C30/37 b) c) C40/50d)
                 ui.F<SpinEdit>("spinEditCnom").EditValue = 50m;
                 Assert.Equal(50.0, Global.project.cnom);
             });

@@ -71,7 +71,7 @@ namespace VLoad.Tests
                 });
                 Assert.Empty(boxes);
                 Assert.True(visible);
-                Assert.Equal(new[] { "U-profile (Larssen type)", "Z-profile (AZ type)" }, types);
+                Assert.Equal(new[] { "U-profile", "Z-profile" }, types);
                 Assert.Equal(6, Global.cdb.entryList.Count);
             }
             finally
