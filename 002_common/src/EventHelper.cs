@@ -14,11 +14,6 @@ namespace common
         {
             try
             {
-                if (target == null)
-                {
-                    return;
-                }
-
                 EventInfo ei = target.GetType().GetEvent(eventName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                 if (ei == null)
                 {

@@ -63,34 +63,6 @@ namespace common
         protected abstract T GetCopy(T item);
 
         /// <summary>
-        /// The items as copies: setting copies the given items in, getting hands out copies.
-        /// </summary>
-        public List<T> Items
-        {
-            get
-            {
-                List<T> ret = new List<T>();
-                foreach (T item in items)
-                {
-                    ret.Add(GetCopy(item));
-                }
-                return ret;
-            }
-            set
-            {
-                items = new List<T>();
-                if (value != null)
-                {
-                    foreach (T item in value)
-                    {
-                        items.Add(GetCopy(item));
-                    }
-                }
-                UpdateList(0);
-            }
-        }
-
-        /// <summary>
         /// Refills the list box and selects the line index (clamped to the list).
         /// </summary>
         private void UpdateList(int index)
@@ -200,11 +172,6 @@ namespace common
             DeleteItem();
         }
 
-        private void listBoxItems_DoubleClick(object sender, EventArgs e)
-        {
-            EditItem();
-        }
-
         private void listBoxItems_SelectedIndexChanged(object sender, EventArgs e)
         {
             UpdateButtons();
@@ -237,7 +204,6 @@ namespace common
             this.listBoxItems.Name = "listBoxItems";
             this.listBoxItems.Size = new System.Drawing.Size(163, 144);
             this.listBoxItems.TabIndex = 0;
-            this.listBoxItems.DoubleClick += new System.EventHandler(this.listBoxItems_DoubleClick);
             this.listBoxItems.SelectedIndexChanged += new System.EventHandler(this.listBoxItems_SelectedIndexChanged);
             // 
             // simpleButtonAdd

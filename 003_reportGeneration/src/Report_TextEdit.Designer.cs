@@ -30,9 +30,6 @@ namespace reportGeneration
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Report_TextEdit));
             this.labelControlText = new DevExpress.XtraEditors.LabelControl();
-            this.simpleButtonBold = new DevExpress.XtraEditors.SimpleButton();
-            this.simpleButtonItalic = new DevExpress.XtraEditors.SimpleButton();
-            this.simpleButtonUnderline = new DevExpress.XtraEditors.SimpleButton();
             this.richTextBoxText = new System.Windows.Forms.RichTextBox();
             this.labelControlBookmark = new DevExpress.XtraEditors.LabelControl();
             this.textBoxBookmark = new System.Windows.Forms.TextBox();
@@ -47,24 +44,6 @@ namespace reportGeneration
             // 
             resources.ApplyResources(this.labelControlText, "labelControlText");
             this.labelControlText.Name = "labelControlText";
-            // 
-            // simpleButtonBold
-            // 
-            resources.ApplyResources(this.simpleButtonBold, "simpleButtonBold");
-            this.simpleButtonBold.Name = "simpleButtonBold";
-            this.simpleButtonBold.Click += new System.EventHandler(this.simpleButtonBold_Click);
-            // 
-            // simpleButtonItalic
-            // 
-            resources.ApplyResources(this.simpleButtonItalic, "simpleButtonItalic");
-            this.simpleButtonItalic.Name = "simpleButtonItalic";
-            this.simpleButtonItalic.Click += new System.EventHandler(this.simpleButtonItalic_Click);
-            // 
-            // simpleButtonUnderline
-            // 
-            resources.ApplyResources(this.simpleButtonUnderline, "simpleButtonUnderline");
-            this.simpleButtonUnderline.Name = "simpleButtonUnderline";
-            this.simpleButtonUnderline.Click += new System.EventHandler(this.simpleButtonUnderline_Click);
             // 
             // richTextBoxText
             // 
@@ -120,9 +99,6 @@ namespace reportGeneration
             this.Controls.Add(this.textBoxBookmark);
             this.Controls.Add(this.labelControlBookmark);
             this.Controls.Add(this.richTextBoxText);
-            this.Controls.Add(this.simpleButtonUnderline);
-            this.Controls.Add(this.simpleButtonItalic);
-            this.Controls.Add(this.simpleButtonBold);
             this.Controls.Add(this.labelControlText);
             this.MinimizeBox = false;
             this.Name = "Report_TextEdit";
@@ -136,9 +112,6 @@ namespace reportGeneration
         #endregion
 
         private DevExpress.XtraEditors.LabelControl labelControlText;
-        private DevExpress.XtraEditors.SimpleButton simpleButtonBold;
-        private DevExpress.XtraEditors.SimpleButton simpleButtonItalic;
-        private DevExpress.XtraEditors.SimpleButton simpleButtonUnderline;
         private System.Windows.Forms.RichTextBox richTextBoxText;
         private DevExpress.XtraEditors.LabelControl labelControlBookmark;
         private System.Windows.Forms.TextBox textBoxBookmark;

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
@@ -68,28 +67,6 @@ namespace reportGeneration
             GetOption("OwnText", "string").value = richTextBoxText.TextLength == 0 ? "" : Convert.ToBase64String(Encoding.UTF8.GetBytes(richTextBoxText.Rtf));
             GetOption("OwnBookmark", "string").value = textBoxBookmark.Text;
             GetOption("OwnHeight", "int").value = ((int)numericUpDownHeight.Value).ToString();
-        }
-
-        private void ToggleStyle(FontStyle style)
-        {
-            Font font = richTextBoxText.SelectionFont ?? richTextBoxText.Font;
-            richTextBoxText.SelectionFont = new Font(font, font.Style ^ style);
-            richTextBoxText.Focus();
-        }
-
-        private void simpleButtonBold_Click(object sender, EventArgs e)
-        {
-            ToggleStyle(FontStyle.Bold);
-        }
-
-        private void simpleButtonItalic_Click(object sender, EventArgs e)
-        {
-            ToggleStyle(FontStyle.Italic);
-        }
-
-        private void simpleButtonUnderline_Click(object sender, EventArgs e)
-        {
-            ToggleStyle(FontStyle.Underline);
         }
 
         private void Report_TextEdit_FormClosing(object sender, FormClosingEventArgs e)

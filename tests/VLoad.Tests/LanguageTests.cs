@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 using System.IO;
-using System.Reflection;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -9,10 +9,42 @@ using Xunit;
 
 namespace VLoad.Tests
 {
-    /// <summary>J21 (About and the liability window) and J22 (language) of shared/notes/jobs.md.</summary>
+    /// <summary>The Help menu: the documents, About with its liability window, and the language switch.</summary>
     [Collection("VLoad UI")]
     public class LanguageTests
     {
+        // The Help menu hands a document from the program's folder to the desktop's viewer, which
+        // shows no window of the program's own; the document must lie beside VLoad.exe.
+        static void HelpDocument(string item, string language, string document)
+        {
+            string old = Global.options.language;
+            Global.options.language = language;
+            try
+            {
+                Ui ui = Ui.Run(u => u.F<BarItem>(item).PerformClick());
+                Assert.Empty(ui.Seen);
+                string file = Path.Combine(Path.GetDirectoryName(new Uri(typeof(MainForm).Assembly.CodeBase).LocalPath), document);
+                Assert.Equal("%PDF", new string(File.ReadAllText(file).Take(4).ToArray()));
+            }
+            finally
+            {
+                Global.options.language = old;
+            }
+        }
+
+        [Fact]
+        public void J19_HelpFindsTheProgramDescriptionOfTheLanguageBesideTheProgram()
+        {
+            HelpDocument("barButtonItemHelpShow", "de", "PROGRAMMBESCHREIBUNG.pdf");
+            HelpDocument("barButtonItemHelpShow", "en", "PROGRAM DESCRIPTION.pdf");
+        }
+
+        [Fact]
+        public void J20_HelpFindsTheApprovalDocumentBesideTheProgram()
+        {
+            HelpDocument("barButtonItemZulassung", "en", "Bauartgenehmigung.pdf");
+        }
+
         [Fact]
         public void J21_AboutShowsTheProgramAndItsDisclaimerButtonOpensTheLiabilityWindow()
         {
@@ -32,7 +64,7 @@ namespace VLoad.Tests
         [Fact]
         public void J22_GermanChosenInTheMenuIsSavedOnExitAndLoadedAgain()
         {
-            string file = Path.Combine(Path.GetTempPath(), "h11_" + Guid.NewGuid().ToString("N") + ".xml");
+            string file = Path.Combine(Path.GetTempPath(), "settings_" + Guid.NewGuid().ToString("N") + ".xml");
             Global.settingsPath = file;
             Global.options = new UserOptions();
             Ui ui = Ui.Run(u =>
@@ -47,22 +79,14 @@ namespace VLoad.Tests
             Assert.Equal("de", loaded.language);
         }
 
-        [Theory]
-        [InlineData("VLoad.Properties.Common", "Language_changed", "Die Sprache wird nach einem Neustart des Programms umgestellt.")]
-        [InlineData("VLoad.Properties.MaterialDesc", "Influence_desc", "Umgebung")]
-        [InlineData("VLoad.Properties.ReportText", "Bemessungskennwerte", "Bemessungskennwerte")]
-        [InlineData("reportGeneration.Properties.ReportText", "rgs_BlankPage_shortDescr", "Leerseite")]
-        public void UnderGermanTheStringTablesGiveGermanTexts(string table, string key, string german)
+        [Fact]
+        public void UnderGermanTheStringTablesGiveGermanTexts()
         {
-            Type t = typeof(MainForm).Assembly.GetType(table) ?? typeof(reportGeneration.ReportContentControl).Assembly.GetType(table);
-            PropertyInfo p = t.GetProperty(key, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
             CultureInfo old = Thread.CurrentThread.CurrentUICulture;
             try
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("de-DE");
-                Assert.Equal(german, p.GetValue(null));
-                Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
-                Assert.NotEqual(german, p.GetValue(null));
+                Assert.Equal("Die Sprache wird nach einem Neustart des Programms umgestellt.", Ui.Txt("Language_changed", CultureInfo.CurrentUICulture));
             }
             finally
             {

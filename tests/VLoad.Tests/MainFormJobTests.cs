@@ -11,11 +11,20 @@ using Xunit;
 
 namespace VLoad.Tests
 {
-    /// <summary>One test per job J3-J16 (shared/notes/jobs.md), driven through MainForm's own controls.</summary>
+    /// <summary>One test per job, from a new project to the choice of reinforcement, driven through MainForm's own controls.</summary>
     [Collection("VLoad UI")]
     public class MainFormJobTests
     {
         static void Click(Ui ui, string item) { ui.F<BarItem>(item).PerformClick(); }
+
+        static byte[] Png(Image image)
+        {
+            using (var m = new MemoryStream())
+            {
+                image.Save(m, System.Drawing.Imaging.ImageFormat.Png);
+                return m.ToArray();
+            }
+        }
 
         [Fact]
         public void J03_NewCreatesAnUnsavedProjectAndCancelKeepsIt()
@@ -276,17 +285,15 @@ namespace VLoad.Tests
                 Assert.Equal(Color.LightGreen, status.BackColor);
                 Assert.Equal(Ui.Txt("InputCheck_OK"), msg());
                 var top = ui.F<PictureEdit>("pictureEditTop");
-                var bottom = ui.F<PictureEdit>("pictureEditBottom");
-                Assert.NotNull(top.Image);
-                Assert.NotNull(bottom.Image);
-                Image before = top.Image;
+                byte[] before = Png(top.Image);
                 ui.F<SpinEdit>("spinEditGeometry_Le").EditValue = 10m;
                 ui.F<SpinEdit>("spinEditGeometry_h").EditValue = 50m;
                 Assert.Equal(string.Format(Ui.Txt("InputCheck_Wrong"), Ui.Txt("InputCheck_h_value")), msg());
-                Assert.NotSame(before, top.Image);
+                byte[] system = Png(top.Image);
+                Assert.NotEqual(before, system);   // the cross-section is drawn with the new h and Le
                 ui.F<NavBarGroup>("navBarGroupLoad").Expanded = true;
                 ui.Call("SetImage");
-                Assert.NotNull(top.Image);
+                Assert.NotEqual(system, Png(top.Image));   // the load group shows the loads
             });
         }
 

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace VLoad.Tests
 {
-    /// <summary>Jobs J17-J18: the Report tab after an evidence run, and the report built from it.</summary>
+    /// <summary>The Report tab after an evidence run, and the report built from it.</summary>
     [Collection("VLoad UI")]
     public class ReportTests
     {

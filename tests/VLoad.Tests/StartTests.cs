@@ -9,7 +9,7 @@ using Xunit;
 
 namespace VLoad.Tests
 {
-    /// <summary>J2: MainForm, once shown, reads profileDb.vdb from the program's folder.</summary>
+    /// <summary>The start: the start screen, then the main window, which reads profileDb.vdb from the program's folder.</summary>
     [Collection("VLoad UI")]
     public class StartTests
     {
@@ -53,6 +53,52 @@ namespace VLoad.Tests
             Assert.True(t.Join(TimeSpan.FromSeconds(60)), "the UI thread blocked");
             if (err != null) throw err;
             return boxes;
+        }
+
+        // Runs the program's entry point as a start does, presses the start screen's button and closes
+        // the main window once it shows; returns the windows that followed the start screen.
+        static List<string> Start(string button)
+        {
+            var windows = new List<string>();
+            string settings = Global.settingsPath;
+            UserOptions options = Global.options;
+            bool put = Ui.PutDb();
+            var t = new Thread(() =>
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Visible).ToList())
+                    {
+                        if (f is StartForm) { Ui.Press(Ui.F<Control>(f, button)); continue; }
+                        windows.Add(f.GetType().Name);
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                typeof(MainForm).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+                timer.Stop();
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            try
+            {
+                Assert.True(t.Join(TimeSpan.FromSeconds(60)), "the UI thread blocked");
+            }
+            finally
+            {
+                Global.settingsPath = settings;
+                Global.options = options;
+                if (put) File.Delete(db);
+            }
+            return windows;
+        }
+
+        [Fact]
+        public void J01_AcceptOpensTheMainWindowAndDeclineEndsWithoutIt()
+        {
+            Assert.Equal(new[] { "MainForm" }, Start("simpleButtonYes"));
+            Assert.Empty(Start("simpleButtonNo"));
         }
 
         [Fact]

@@ -25,14 +25,14 @@ namespace VLoad.Tests
         readonly Queue<Func<Form, DialogResult>> answers = new Queue<Func<Form, DialogResult>>();
         const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
-        public static string Txt(string key)
+        public static string Txt(string key, CultureInfo culture = null)
         {
-            return new ResourceManager("VLoad.Properties.Common", typeof(MainForm).Assembly).GetString(key, CultureInfo.InvariantCulture);
+            return new ResourceManager("VLoad.Properties.Common", typeof(MainForm).Assembly).GetString(key, culture ?? CultureInfo.InvariantCulture);
         }
 
         public static string TempFile()
         {
-            return Path.Combine(Path.GetTempPath(), "h9_" + Guid.NewGuid().ToString("N") + ".vld");
+            return Path.Combine(Path.GetTempPath(), "project_" + Guid.NewGuid().ToString("N") + ".vld");
         }
 
         public static T F<T>(object o, string name)

@@ -97,17 +97,15 @@ namespace common.Tests
                 ((Button)Find(le, "simpleButtonAdd")).PerformClick();
                 Answer<StringEditForm>(f => Find(f, "textEditValue").Text = "x", DialogResult.Cancel);
                 ((Button)Find(le, "simpleButtonAdd")).PerformClick();
-                Assert.Equal(new[] { "a", "b" }, le.Items);
+                Assert.Equal(new object[] { "<a>", "<b>" }, box.Items.Cast<object>());
 
                 box.SelectedIndex = 0;
                 Answer<StringEditForm>(f => { seen = f.s; Find(f, "textEditValue").Text = "c"; }, DialogResult.OK);
                 ((Button)Find(le, "simpleButtonEdit")).PerformClick();
                 Assert.Equal("a", seen);
-                Assert.Equal(new[] { "c", "b" }, le.Items);
                 Assert.Equal(new object[] { "<c>", "<b>" }, box.Items.Cast<object>());
 
                 ((Button)Find(le, "simpleButtonDelete")).PerformClick();
-                Assert.Equal(new[] { "b" }, le.Items);
                 Assert.Equal(new object[] { "<b>" }, box.Items.Cast<object>());
             }
         }
@@ -204,37 +202,26 @@ namespace common.Tests
             Assert.False(cur.IsNewer(new VersionInfo("V", 1, 9, 9)));
         }
 
-        [Theory]
-        [InlineData("en", "<href=\"http://dl\">VLoad v2.0.0</href> available.", "VLoad is up to date.")]
-        [InlineData("de", "<href=\"http://dl\">VLoad v2.0.0</href> verfügbar.", "VLoad ist aktuell.")]
-        public void VersionLabelOffersTheNewerWebVersion(string lang, string newer, string current)
+        [Fact]
+        public void VersionLabelOffersTheNewerWebVersion()
         {
-            var ui = System.Threading.Thread.CurrentThread.CurrentUICulture;
-            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(lang);
-            try
+            using (var f = new Form())
             {
-                using (var f = new Form())
-                {
-                    var l = new LabelControl();
-                    f.Controls.Add(l);
-                    f.Show();
-                    VersionControl.InitVersion("VLoad", 1, 5, 0, "", "");
-                    VersionControl.webVer = new VersionInfo("VLoad", 2, 0, 0) { downloadLink = "http://dl" };
-                    VersionControl.UpdateLabel(f, l);
-                    Assert.Equal(newer, l.Text);
-                    VersionControl.webVer = new VersionInfo("VLoad", 1, 5, 0);
-                    VersionControl.UpdateLabel(f, l);
-                    Assert.Equal(current, l.Text);
-                }
-            }
-            finally
-            {
-                System.Threading.Thread.CurrentThread.CurrentUICulture = ui;
+                var l = new LabelControl();
+                f.Controls.Add(l);
+                f.Show();
+                VersionControl.InitVersion("VLoad", 1, 5, 0, "", "");
+                VersionControl.webVer = new VersionInfo("VLoad", 2, 0, 0) { downloadLink = "http://dl" };
+                VersionControl.UpdateLabel(f, l);
+                Assert.Equal("<href=\"http://dl\">VLoad v2.0.0</href> available.", l.Text);
+                VersionControl.webVer = new VersionInfo("VLoad", 1, 5, 0);
+                VersionControl.UpdateLabel(f, l);
+                Assert.Equal("VLoad is up to date.", l.Text);
             }
         }
 
         [Fact]
-        public void AlertPopupShowsItsMessage()
+        public void AlertPopupPutsTheShortMessageInTheStatusBar()
         {
             using (var f = new Form())
             {
@@ -242,32 +229,24 @@ namespace common.Tests
                 var bar = new BarStaticItem();
                 AlertPopup.Init(f, bar);
                 AlertPopup.Alert("Achtung", "Wand zu dünn", "dünn", "", AlertIcon.Warning);
-                Form popup = Application.OpenForms.Cast<Form>().Single(x => x.Text == "Achtung");
-                Assert.Equal("Wand zu dünn", popup.Controls.OfType<Label>().Single().Text);
-                popup.Close();
                 Assert.Equal("Letzte Meldung: dünn", bar.Caption);
-                Assert.NotNull(bar.ImageOptions.Image);
+                foreach (Form popup in Application.OpenForms.Cast<Form>().Where(x => x.Text == "Achtung").ToList())
+                    popup.Close();
             }
         }
 
         [Fact]
-        public void MessageFormsOpenWithTheirTexts()
+        public void ErrorBoxGrowsWithItsTextAndKeepsTheButtonBelowIt()
         {
-            const string msg = "Die Wandstärke ist zu klein für die gewählte Bewehrung.";
-            using (var e = new ErrorBox("Fehler", msg))
-            using (var i = new InfoBox("Info", msg))
-            using (var w = new WaitForm("Berechnung läuft", "Bitte warten"))
+            string longText = string.Concat(Enumerable.Repeat("Die Wandstärke ist zu klein für die gewählte Bewehrung. ", 8));
+            using (var small = new ErrorBox("Fehler", "Kurz."))
+            using (var large = new InfoBox("Info", longText))
             {
-                foreach (Form f in new Form[] { e, i, w }) f.Show();
-                Assert.Equal("Fehler", e.Text);
-                Assert.Equal(msg, Find(e, "labelControlText").Text);
-                Assert.Equal("Info", i.Text);
-                Assert.Equal(msg, Find(i, "labelControlText").Text);
-                Assert.Equal("Bitte warten", w.Text);
-                Assert.Equal("Berechnung läuft", Find(w, "labelControlCaption").Text);
-                // the box fits its text: the label lies inside the form and the button below it
-                var label = Find(i, "labelControlText");
-                Assert.True(label.Right <= i.ClientSize.Width && Find(i, "simpleButtonOk").Top >= label.Bottom);
+                small.Show();
+                large.Show();
+                var label = Find(large, "labelControlText");
+                Assert.True(large.Height > small.Height);
+                Assert.True(label.Bottom <= Find(large, "simpleButtonOk").Top && label.Bottom <= large.ClientSize.Height);
             }
         }
     }

@@ -96,25 +96,33 @@ namespace reportGeneration.Tests
         }
 
         [Fact]
-        public void TextBlockIsEditedThroughReportTextEdit()
+        public void DoubleClickOnATextBlockEditsItAndCancelLeavesItUnchanged()
         {
             var h = new Host();
             h.sel.Add(new ReportGenerationSetting(h.avail[0].settings[2]));
             h.Show();
-            // The dialog is modal: a timer fills it in and presses OK.
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var f = Application.OpenForms.OfType<Report_TextEdit>().FirstOrDefault();
-                if (f == null) return;
-                timer.Stop();
-                Field<RichTextBox>(f, "richTextBoxText").Text = "Hello report";
-                Field<TextBox>(f, "textBoxBookmark").Text = "My text";
-                Field<SimpleButton>(f, "simpleButtonOk").PerformClick();
-            };
-            timer.Start();
             h.Tree("treeListSelected").FocusedNode = h.Tree("treeListSelected").Nodes[0];
-            typeof(ReportContentControl).GetMethod("treeListSelected_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(h.c, new object[] { null, EventArgs.Empty });
+            // The dialog is modal: a timer fills it in and presses the button.
+            Action<string> edit = button =>
+            {
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    var f = Application.OpenForms.OfType<Report_TextEdit>().FirstOrDefault();
+                    if (f == null) return;
+                    timer.Stop();
+                    Field<RichTextBox>(f, "richTextBoxText").Text = "Hello report";
+                    Field<TextBox>(f, "textBoxBookmark").Text = "My text";
+                    Field<SimpleButton>(f, button).PerformClick();
+                };
+                timer.Start();
+                typeof(ReportContentControl).GetMethod("treeListSelected_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(h.c, new object[] { null, EventArgs.Empty });
+            };
+
+            string before = h.sel[0].options.First(o => o.description == "OwnBookmark").value;
+            edit("simpleButtonCancel");
+            Assert.Equal(before, h.sel[0].options.First(o => o.description == "OwnBookmark").value);
+            edit("simpleButtonOk");
             h.form.Close();
 
             var options = h.sel[0].options;
@@ -122,18 +130,6 @@ namespace reportGeneration.Tests
             Assert.Contains("Hello report", rtf);
             Assert.Equal("My text", options.First(o => o.description == "OwnBookmark").value);
             Assert.Equal("0", options.First(o => o.description == "OwnHeight").value);
-        }
-
-        [Fact]
-        public void CancelLeavesTheTextBlockUnchanged()
-        {
-            var rgs = new ReportGenerationSetting { id = "TextBlock" };
-            rgs.options.Add(new RepGenOption { description = "OwnBookmark", typ = "string", value = "Old" });
-            var f = new Report_TextEdit(rgs);
-            f.Shown += (s, e) => { Field<TextBox>(f, "textBoxBookmark").Text = "New"; Field<SimpleButton>(f, "simpleButtonCancel").PerformClick(); };
-            Assert.Equal(DialogResult.Cancel, f.ShowDialog());
-            Assert.Equal("Old", rgs.options[0].value);
-            Assert.Equal("Old", f.rgs.options[0].value);
         }
 
         [Fact]

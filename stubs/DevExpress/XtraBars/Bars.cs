@@ -246,23 +246,16 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarLinkContainerItem : BarItem
-    {
-        public BarLinkContainerItem()
-        {
-            LinksPersistInfo = new LinksInfo();
-        }
-
-        public LinksInfo LinksPersistInfo { get; private set; }
-    }
-
     /// <summary>A drop-down menu of its LinksPersistInfo.</summary>
-    public class BarSubItem : BarLinkContainerItem
+    public class BarSubItem : BarItem
     {
         public BarSubItem()
         {
+            LinksPersistInfo = new LinksInfo();
             MenuAppearance = new MenuAppearance();
         }
+
+        public LinksInfo LinksPersistInfo { get; private set; }
 
         public MenuAppearance MenuAppearance { get; private set; }
 

@@ -253,23 +253,8 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class PopupBaseEdit : BaseEdit
-    {
-        protected override RepositoryItem CreateProperties()
-        {
-            return new RepositoryItemPopupBase();
-        }
-
-        public override object EditValue { get; set; }
-
-        protected override Control InnerControl
-        {
-            get { return null; }
-        }
-    }
-
     /// <summary>A ComboBox over Properties.Items; a hidden or disabled text editor gives a drop-down list.</summary>
-    public class ComboBoxEdit : PopupBaseEdit
+    public class ComboBoxEdit : BaseEdit
     {
         protected readonly ComboBox comboBox;
         bool syncing;
@@ -397,25 +382,15 @@ namespace DevExpress.XtraEditors
             foreach (FontFamily family in FontFamily.Families)
                 Properties.Items.Add(family.Name);
         }
-
-        protected override RepositoryItem CreateProperties()
-        {
-            return new RepositoryItemFontEdit();
-        }
-
-        public new RepositoryItemFontEdit Properties
-        {
-            get { return (RepositoryItemFontEdit)base.Properties; }
-        }
     }
 
     /// <summary>A button showing the colour; a click opens a ColorDialog.</summary>
-    public class ColorEdit : PopupBaseEdit
+    public class ColorPickEdit : BaseEdit
     {
         readonly Button button;
         Color color = Color.Empty;
 
-        public ColorEdit()
+        public ColorPickEdit()
         {
             button = new Button();
             button.FlatStyle = FlatStyle.Flat;
@@ -436,7 +411,12 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateProperties()
         {
-            return new RepositoryItemColorEdit();
+            return new RepositoryItemColorPickEdit();
+        }
+
+        public new RepositoryItemColorPickEdit Properties
+        {
+            get { return (RepositoryItemColorPickEdit)base.Properties; }
         }
 
         protected override Control InnerControl
@@ -466,22 +446,10 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ColorPickEdit : ColorEdit
-    {
-        protected override RepositoryItem CreateProperties()
-        {
-            return new RepositoryItemColorPickEdit();
-        }
-
-        public new RepositoryItemColorPickEdit Properties
-        {
-            get { return (RepositoryItemColorPickEdit)base.Properties; }
-        }
-    }
-
     /// <summary>
-    /// A NumericUpDown. Value is a decimal kept within Properties.MinValue/MaxValue (both 0:
-    /// no limits; MaxValue not above MinValue: no upper limit). IsFloatValue shows decimals.
+    /// A NumericUpDown. Value is a decimal; what the user enters is held within
+    /// Properties.MinValue/MaxValue (both 0: no limits; MaxValue not above MinValue: no upper
+    /// limit). IsFloatValue shows decimals.
     /// </summary>
     public class SpinEdit : BaseEdit
     {

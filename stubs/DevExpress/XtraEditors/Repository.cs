@@ -111,11 +111,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemPopupBase : RepositoryItemButtonEdit
-    {
-    }
-
-    public class RepositoryItemComboBox : RepositoryItemPopupBase
+    public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
         public RepositoryItemComboBox()
         {
@@ -125,28 +121,16 @@ namespace DevExpress.XtraEditors.Repository
         public ComboBoxItemCollection Items { get; private set; }
     }
 
-    public class RepositoryItemFontEdit : RepositoryItemComboBox
+    public class RepositoryItemColorPickEdit : RepositoryItemButtonEdit
     {
     }
 
-    public class RepositoryItemColorEdit : RepositoryItemPopupBase
-    {
-    }
-
-    public class RepositoryItemColorPickEdit : RepositoryItemColorEdit
-    {
-    }
-
-    public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
+    /// <summary>In a grid column it shows DisplayMember of the DataSource row whose ValueMember equals the cell value.</summary>
+    public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
     {
         public object DataSource { get; set; }
         public string DisplayMember { get; set; }
         public string ValueMember { get; set; }
-    }
-
-    /// <summary>In a grid column it shows DisplayMember of the DataSource row whose ValueMember equals the cell value.</summary>
-    public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
-    {
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit

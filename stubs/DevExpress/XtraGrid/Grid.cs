@@ -579,7 +579,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         static DataGridViewColumn CreateColumn(GridColumn column)
         {
             DataGridViewColumn target;
-            RepositoryItemLookUpEditBase lookUp = column.ColumnEdit as RepositoryItemLookUpEditBase;
+            RepositoryItemLookUpEdit lookUp = column.ColumnEdit as RepositoryItemLookUpEdit;
             if (column.ColumnEdit is RepositoryItemCheckEdit)
             {
                 target = new DataGridViewCheckBoxColumn();

@@ -29,7 +29,8 @@ namespace DevExpress.XtraReports.UI
     }
 
     /// <summary>
-    /// Binds a property (e.g. "Text") to a field of a data source; kept only.
+    /// Binds a property (e.g. "Text") to a field of a data source. The stand-in reads no data
+    /// source, so the binding is taken and nothing of it is kept or shown.
     /// </summary>
     public class XRBinding
     {
@@ -108,7 +109,6 @@ namespace DevExpress.XtraReports.UI
             set { width = value.Width; height = value.Height; }
         }
 
-        public float LeftF { get { return left; } set { left = value; } }
         public float TopF { get { return top; } set { top = value; } }
         public virtual float WidthF { get { return width; } set { width = value; } }
         public virtual float HeightF { get { return height; } set { height = value; } }

@@ -127,7 +127,7 @@ namespace DevExpress.XtraReports.UI
         {
             XRControl previous = null;
             int previousCount = 0;
-            foreach (XRControl control in parent.Controls.Cast<XRControl>().OrderBy(c => c.TopF).ThenBy(c => c.LeftF))
+            foreach (XRControl control in parent.Controls.Cast<XRControl>().OrderBy(c => c.TopF).ThenBy(c => c.LocationF.X))
             {
                 int start = lines.Count;
                 Collect(control, lines);
