@@ -32,6 +32,34 @@ namespace common
         public string ValueHeader { get; set; }
         public string ValueDesc { get; set; }
 
+        /// <summary>
+        /// The items as copies: setting copies the given items in, getting hands out copies.
+        /// </summary>
+        public List<T> Items
+        {
+            get
+            {
+                List<T> ret = new List<T>();
+                foreach (T item in items)
+                {
+                    ret.Add(GetCopy(item));
+                }
+                return ret;
+            }
+            set
+            {
+                items = new List<T>();
+                if (value != null)
+                {
+                    foreach (T item in value)
+                    {
+                        items.Add(GetCopy(item));
+                    }
+                }
+                UpdateList(0);
+            }
+        }
+
         public GenericListEditControl()
         {
             DescFormat = "{0}";

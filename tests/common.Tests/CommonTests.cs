@@ -97,16 +97,16 @@ namespace common.Tests
                 ((Button)Find(le, "simpleButtonAdd")).PerformClick();
                 Answer<StringEditForm>(f => Find(f, "textEditValue").Text = "x", DialogResult.Cancel);
                 ((Button)Find(le, "simpleButtonAdd")).PerformClick();
-                Assert.Equal(new object[] { "<a>", "<b>" }, box.Items.Cast<object>());
+                Assert.Equal(new[] { "a", "b" }, le.Items);
 
                 box.SelectedIndex = 0;
                 Answer<StringEditForm>(f => { seen = f.s; Find(f, "textEditValue").Text = "c"; }, DialogResult.OK);
                 ((Button)Find(le, "simpleButtonEdit")).PerformClick();
                 Assert.Equal("a", seen);
-                Assert.Equal(new object[] { "<c>", "<b>" }, box.Items.Cast<object>());
+                Assert.Equal(new[] { "c", "b" }, le.Items);
 
                 ((Button)Find(le, "simpleButtonDelete")).PerformClick();
-                Assert.Equal(new object[] { "<b>" }, box.Items.Cast<object>());
+                Assert.Equal(new[] { "b" }, le.Items);
             }
         }
 

@@ -75,8 +75,8 @@ namespace DevExpress.XtraBars.Alerter
             text.Text = info.Text;
             text.ForeColor = SystemColors.InfoText;
             text.Location = new Point(info.Image != null ? 48 : 8, 8);
-            text.MaximumSize = new Size(PopupWidth - text.Left - 8, AutoHeight ? 0 : 120);
-            text.AutoSize = true;
+            Size wrapped = TextRenderer.MeasureText(info.Text, text.Font, new Size(PopupWidth - text.Left - 8, int.MaxValue), TextFormatFlags.WordBreak);
+            text.Size = new Size(PopupWidth - text.Left - 8, AutoHeight ? wrapped.Height : Math.Min(wrapped.Height, 120));
             popup.Controls.Add(text);
             if (info.Image != null)
             {
@@ -86,9 +86,7 @@ namespace DevExpress.XtraBars.Alerter
                 picture.Bounds = new Rectangle(8, 8, 32, 32);
                 popup.Controls.Add(picture);
             }
-            int height = Math.Max(text.PreferredHeight * Math.Max(1, text.Text.Split('\n').Length), 40);
-            height = Math.Max(height, text.GetPreferredSize(text.MaximumSize).Height) + 16;
-            popup.ClientSize = new Size(PopupWidth, height);
+            popup.ClientSize = new Size(PopupWidth, Math.Max(text.Height, 40) + 16);
 
             Rectangle area = Screen.FromControl(owner ?? popup).WorkingArea;
             int x = FormLocation == AlertFormLocation.BottomLeft ? area.Left + 8 : area.Right - popup.Width - 8;

@@ -472,7 +472,7 @@ namespace DevExpress.XtraEditors
 
         /// <summary>
         /// Holds within MinValue/MaxValue only what the user enters (spin buttons, arrow keys,
-        /// typed text once it is read); a value that code sets is kept as given.
+        /// typed text once it is read or the field is left); a value that code sets is kept as given.
         /// </summary>
         class UserRangeUpDown : NumericUpDown
         {
@@ -483,6 +483,17 @@ namespace DevExpress.XtraEditors
             public override void DownButton() { base.DownButton(); Hold(); }
 
             protected override void ValidateEditText() { base.ValidateEditText(); Hold(); }
+
+            protected override void OnLostFocus(EventArgs e)
+            {
+                if (UserEdit)
+                    ValidateEditText();
+                base.OnLostFocus(e);
+            }
+
+            // Mono keeps ChangingText set when the shown text did not change, and then takes the
+            // user's next change for its own; clearing it lets that change count as user input.
+            protected override void UpdateEditText() { base.UpdateEditText(); ChangingText = false; }
 
             void Hold()
             {
