@@ -85,7 +85,7 @@ namespace common.Tests
         {
             using (var host = new Form())
             {
-                var le = new MyStringListEdit { DescFormat = "<{0}>" };
+                var le = new MyStringListEdit();
                 host.Controls.Add(le);
                 host.Show();
                 var box = (ListBox)Find(le, "listBoxItems");
