@@ -102,10 +102,13 @@ namespace Drawing2D
         public Arrow(Arrow orig)
             : base(orig)
         {
-            // Only these fields are copied by this constructor. angleFactor, the text placement
-            // types and rotateHorText keep their defaults, and color, width and dashStyle come
+            // These fields are copied by this constructor, and color, width and dashStyle come
             // from the base copy.
             arrowLength = orig.arrowLength;
+            angleFactor = orig.angleFactor;
+            vertType = orig.vertType;
+            horType = orig.horType;
+            rotateHorText = orig.rotateHorText;
             font = orig.font;
             fontSize = orig.fontSize;
             fontColor = orig.fontColor;
@@ -465,6 +468,10 @@ namespace Drawing2D
                             {
                                 matrix.Translate(0f, -y1 - 2f);
                             }
+                            else if (horType == HorTextType.Middle)
+                            {
+                                matrix.Translate(0f, -y1 + textSize.Width / 2);
+                            }
                             else if (horType == HorTextType.Bottom)
                             {
                                 // Rotated text's width lies along y, so Bottom shifts it by the
@@ -474,7 +481,7 @@ namespace Drawing2D
 
                             // Prepend rotates the text in its own space before the flip and
                             // translation, so the offset above stays in drawing coordinates.
-                            // Middle gets no y shift here.
+                            // Middle centres the text's width on the line.
                             matrix.Rotate(-90.0f, MatrixOrder.Prepend);
                         }
 
