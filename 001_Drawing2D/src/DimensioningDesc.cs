@@ -58,12 +58,12 @@ namespace Drawing2D
         public DimensioningDesc(DimensioningDesc orig)
             : base(orig)
         {
-            dist = 2;
-            pointList = new List<PointF>();
-            circleWidth = 2;
-            lineLength = 2;
-            text2 = "";
-            text2right = true;
+            dist = orig.dist;
+            pointList = new List<PointF>(orig.pointList);
+            circleWidth = orig.circleWidth;
+            lineLength = orig.lineLength;
+            text2 = orig.text2;
+            text2right = orig.text2right;
             font = orig.font;
             fontSize = orig.fontSize;
             fontColor = orig.fontColor;
