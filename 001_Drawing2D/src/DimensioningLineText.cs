@@ -51,9 +51,9 @@ namespace Drawing2D
         public DimensioningLineText(DimensioningLineText orig)
             : base(orig)
         {
-            vertType = VertTextType.Middle;
-            horType = HorTextType.Middle;
-            arrowColor = Color.Black;
+            vertType = orig.vertType;
+            horType = orig.horType;
+            arrowColor = orig.arrowColor;
             barLength = orig.barLength;
             font = orig.font;
             fontSize = orig.fontSize;
