@@ -248,10 +248,9 @@ namespace Drawing2D
                         float cX = (maxX - minX) / 2 + minX;
                         if (centerX != cX)
                         {
-                            // Below the middle, only minX is lowered, by cX - centerX. Example:
-                            // minX 0, maxX 100, centerX 20 gives minX -30, so the middle is 35,
-                            // not 20.
-                            if (centerX > cX) maxX += (centerX - cX) * 2; else minX -= cX - centerX;
+                            // Below the middle, only minX is lowered, by (cX - centerX) * 2. Example:
+                            // minX 0, maxX 100, centerX 20 gives minX -60, so the middle is 20.
+                            if (centerX > cX) maxX += (centerX - cX) * 2; else minX -= (cX - centerX) * 2;
                         }
                     }
                     //Scale the complete object
