@@ -4,6 +4,8 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using Newtonsoft.Json.Serialization;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -133,6 +135,7 @@ namespace common
 
                 JsonSerializer serializer = new JsonSerializer();
                 serializer.TypeNameHandling = TypeNameHandling.Auto;
+                serializer.SerializationBinder = new ConfigTypeBinder(data.GetType().Assembly, typeof(BaseConfigFile).Assembly, typeof(SeriesPoint).Assembly);
                 serializer.Converters.Add(new SeriesPointConverter());
                 serializer.Converters.Add(new BitmapConverter());
 
@@ -153,5 +156,36 @@ namespace common
         }
 
         protected abstract void Update(BaseConfigFile orig);
+
+        private class ConfigTypeBinder : DefaultSerializationBinder
+        {
+            private readonly Assembly[] allowed;
+
+            public ConfigTypeBinder(params Assembly[] allowed)
+            {
+                this.allowed = allowed;
+            }
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = base.BindToType(assemblyName, typeName);
+                if (!IsAllowed(type))
+                    throw new JsonSerializationException("Type not permitted: " + typeName);
+                return type;
+            }
+
+            private bool IsAllowed(Type type)
+            {
+                if (type.IsArray)
+                    return IsAllowed(type.GetElementType());
+                if (type.IsGenericType)
+                {
+                    Assembly defAssembly = type.GetGenericTypeDefinition().Assembly;
+                    return (defAssembly == typeof(object).Assembly || allowed.Contains(defAssembly))
+                        && type.GetGenericArguments().All(IsAllowed);
+                }
+                return type.IsPrimitive || type.IsEnum || type == typeof(string) || allowed.Contains(type.Assembly);
+            }
+        }
     }
 }
