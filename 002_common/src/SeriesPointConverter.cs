@@ -42,7 +42,7 @@ namespace common
                 serializer.Serialize(writer, ((SeriesPoint)value).Values[0]);
                 writer.WriteEndObject();
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
     }
 }
