@@ -229,6 +229,7 @@ namespace reportGeneration
 				}
 				nextcontrol.WordWrap = true;
 				nextcontrol.CanGrow = true;
+				nextcontrol.Font = stdReportFonts[(int)font];
 				collection.Add(nextcontrol);
 				nextcontrol.Width = 1500;
 				nextcontrol.Top = top;
