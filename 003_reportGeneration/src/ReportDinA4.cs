@@ -17,12 +17,14 @@ namespace reportGeneration
     /// Base for A4 reports built in code. Each Add method appends a control to a control collection
     /// and places it below the previous one, using the gap the style gives for the pair of element
     /// kinds. The kind registry is static and keyed by control instance, so it spans every report
-    /// instance, and nothing here removes entries.
+    /// instance, and a report removes the entries it added when it is disposed.
     /// </summary>
     public class ReportDinA4 : XtraReport
     {
         //Dictionary to store the control types; used to set the distance to the next control
         public static Dictionary<Object, ReportControlType> reportControlsDict = new Dictionary<object, ReportControlType>();
+        // Controls this report registered, so their entries can be removed on dispose
+        private List<XRControl> registeredControls = new List<XRControl>();
         /// <summary>
         /// Static and shared by all reports. Fonts are copied from it in the constructors, while
         /// colours, paddings and distances are read on each Add call.
@@ -86,6 +88,7 @@ namespace reportGeneration
                 // branch here, such as lines, page breaks, tables and charts, are registered
                 // without colours.
                 reportControlsDict.Add(control, controlType);
+                registeredControls.Add(control);
                 if (controlType == ReportControlType.PageHeader)
                 {
                     control.ForeColor = reportStyle.defaultPageHeaderForeColor;
@@ -1513,11 +1516,19 @@ namespace reportGeneration
 
         protected override void Dispose(bool disposing)
         {
-            // Releases the designer container only on an explicit Dispose, then lets the base
-            // report release its bands.
+            // Releases the designer container and this report's registry entries only on an
+            // explicit Dispose, then lets the base report release its bands.
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing && registeredControls != null)
+            {
+                foreach (XRControl c in registeredControls)
+                {
+                    reportControlsDict.Remove(c);
+                }
+                registeredControls.Clear();
             }
             base.Dispose(disposing);
         }
