@@ -639,18 +639,20 @@ namespace reportGeneration
 			}
 
 			// The table is placed 20 units below the given bottom. The initial width is replaced
-			// by the sum of the column widths.
+			// by the sum of the column widths when every column has a fixed width.
 			XRTable table = XRTable.CreateTable(new Rectangle(0, bottom + 20, 1799, headerStyle.height), 1, 1);
 			cc.Add(table);
 			table.BeginInit();
 			table.Top = bottom + 20;
-			table.Width = totalWidth;
+			if (!para.Exists(p => p.Width == 0))
+			{
+				table.Width = totalWidth;
+			}
 			table.Height = headerStyle.height;
 			table.Rows[0].Height = headerStyle.height;
 			table.EndInit();
 
-			// Zero-width columns here share the table width set just above, which counts only the
-			// fixed widths.
+			// Zero-width columns here share the initial table width minus the fixed widths.
 			FillExistingTable(para, data, table, headerStyle, evenTextStyle, oddTextStyle, false, withBorder);
 			return table;
 		}
