@@ -863,7 +863,7 @@ namespace reportGeneration
                                 newPictureBox.CanGrow = true;
                                 newPictureBox.CanShrink = false;
                             }
-                            else
+                            else if (!(newData is string))
                             {
                                 newDataCell.Text = newData.ToString();
                             }
