@@ -1196,7 +1196,7 @@ namespace VLoad
 
                         bst_anzahl_pos3 = (posBCircleBX - posBCircleX) / posCloop;
 
-                        while (bst_anzahl_pos3 < 5 * scale || bst_anzahl_pos3 > 15 * scale)
+                        while ((bst_anzahl_pos3 < 5 * scale && posCloop > 1) || bst_anzahl_pos3 > 15 * scale)
                         {
                             if (bst_anzahl_pos3 < 5 * scale)
                                 posCloop--;
@@ -1240,7 +1240,7 @@ namespace VLoad
                         posCloop = 1;
                         bst_anzahl_pos3 = (posACircleX - posACircleY) / posCloop;
 
-                        while (bst_anzahl_pos3 < 5 * scale || bst_anzahl_pos3 > 15 * scale)
+                        while ((bst_anzahl_pos3 < 5 * scale && posCloop > 1) || bst_anzahl_pos3 > 15 * scale)
                         {
                             if (bst_anzahl_pos3 < 5 * scale)
                                 posCloop--;
@@ -1587,7 +1587,7 @@ namespace VLoad
 
                         bst_laenge_x = (posBCircleBX - posBCircleX) / dimPos4ALoop;
 
-                        while (bst_laenge_x < 5 * scale || bst_laenge_x > 15 * scale)
+                        while ((bst_laenge_x < 5 * scale && dimPos4ALoop > 1) || bst_laenge_x > 15 * scale)
                         {
                             if (bst_laenge_x < 5 * scale)
                                 dimPos4ALoop--;
@@ -1632,7 +1632,7 @@ namespace VLoad
 
                         double pos5abstandLen = (posACircleX - posACircleY) / pos5abstandLoop;
 
-                        while (pos5abstandLen < 5 * scale || pos5abstandLen > 15 * scale)
+                        while ((pos5abstandLen < 5 * scale && pos5abstandLoop > 1) || pos5abstandLen > 15 * scale)
                         {
                             if (pos5abstandLen < 5 * scale)
                                 pos5abstandLoop--;
