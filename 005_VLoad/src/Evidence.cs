@@ -551,8 +551,8 @@ namespace VLoad
                                 combListFreqNr.Add(LC);
                                 if (LC.F > F_d_freq_NR_max)
                                     F_d_freq_NR_max = LC.F;
-                                if (LC.M > M_d_freq_NR_max)
-                                    M_d_freq_NR_max = LC.M;
+                                if (Math.Abs(LC.M) > M_d_freq_NR_max)
+                                    M_d_freq_NR_max = Math.Abs(LC.M);
                             }
                         }
                     }
