@@ -77,6 +77,8 @@ namespace VLoad
                     // after this method runs with fixing set.
                     Global.project.alwaysHor.Clear();
                     Global.project.variableHor.Clear();
+                    gridControlAlwaysHor.RefreshDataSource();
+                    gridControlVariableHor.RefreshDataSource();
                 }
             }
             catch (Exception) { }
