@@ -366,8 +366,8 @@ namespace VLoad {
 		/// <summary>
 		/// Validates the chosen reinforcement against the evidence. The first failure sets
 		/// dimensioningErrorText and returns. The finally block always sets dimensioningOk from
-		/// error and redraws, including on early returns and exceptions. An exception leaves error
-		/// false, so it counts as success.
+		/// error and redraws, including on early returns and exceptions. An exception sets error
+		/// to true, so it counts as failure.
 		/// </summary>
 		public void CheckDimensioningData() {
 			bool error = false;
@@ -602,7 +602,7 @@ namespace VLoad {
 					}
 				}
 			} catch (Exception) {
-				//do nothing
+				error = true;
 			}finally {
 				if (!error) {
 					Global.dimensioningOk = true;
