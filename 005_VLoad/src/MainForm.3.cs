@@ -296,19 +296,24 @@ namespace VLoad
             try
             {
 
+                if (calcThread != null && calcThread.IsAlive)
+                {
+                    return;
+                }
+
                 loadControlMain.UpdateEditors();
 
                 WaitForm wf = new WaitForm(Common.WaitText_Evidence, Common.WaitText_Header);
-                // The evidence object is created before the plausibility check, so a failed check
-                // still replaces the previous result in Global.evidence, but the wait form is only
-                // shown once the check passes.
-                Global.evidence = new Evidence(wf);
+                // The evidence object is created only after the plausibility check passes, so a
+                // failed check keeps the previous result in Global.evidence, and the wait form is
+                // only shown once the check passes.
                 // When the input is rejected, the method returns before the wait form is shown and
                 // before any thread is started.
                 if (!CheckPlausibility())
                 {
                     return;
                 }
+                Global.evidence = new Evidence(wf);
                 wf.Show();
                 calcThread = new Thread(Global.evidence.DoCalc);
                 // The worker thread copies the UI thread's culture so number formatting and the
