@@ -358,8 +358,8 @@ namespace VLoad
 
 		
 		/// <summary>
-		/// Returns false only on a failed write or an exception; cancelling the save dialog still
-		/// returns true, so callers continue as if saved.
+		/// Returns false on a failed write, an exception or a cancelled save dialog, so callers
+		/// do not continue as if saved.
 		/// </summary>
 		private bool SaveFile( bool saveAs )
 		{
@@ -398,6 +398,10 @@ namespace VLoad
 							Global.Error( Properties.Common.Error_save_failed, Properties.Common.Header_error );
 							return false;
 						}
+					}
+					else
+					{
+						return false;
 					}
 				}
 				

@@ -39,6 +39,10 @@ namespace VLoad.Tests
                 Click(ui, "barLargeButtonItemNew");   // save question: cancelled
                 Assert.Same(p, Global.project);
                 Assert.Equal("MessageBoxForm|" + Ui.Txt("Question_save"), ui.Seen.Single());
+                ui.Answer(DialogResult.Yes);
+                Click(ui, "barLargeButtonItemNew");   // save: yes, then the file dialog is cancelled
+                Assert.StartsWith("DialogForm|", ui.Seen.Last());
+                Assert.Same(p, Global.project);
             });
         }
 
