@@ -123,8 +123,7 @@ namespace VLoad
 
                     Global.pfc.AddMemoryFont(fontMemPointer, (Int32)fontStream.Length);
                     fontStream.Close();
-                    // The unmanaged buffer is released right after the font has been added.
-                    Marshal.FreeCoTaskMem(fontMemPointer);
+                    // The unmanaged buffer is kept for the lifetime of the font collection.
                 }
             }
             catch (Exception)
