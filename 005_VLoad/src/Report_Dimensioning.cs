@@ -103,8 +103,9 @@ namespace VLoad
                     // moves them twice.
                     float shiftLabelNum = this.xrLabelPos1Note.HeightF;
 
-                    // Dim2Res moves but Dim2 does not; the labels listed here are the only ones
+                    // Dim2 and Dim2Res move together; the labels listed here are the only ones
                     // that shift.
+                    this.xrLabelDim2.TopF -= shiftLabelNum;
                     this.xrLabelDim2Res.TopF -= shiftLabelNum;
 
                     this.xrLabelDim3.TopF -= shiftLabelNum;

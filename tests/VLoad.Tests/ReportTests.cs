@@ -89,6 +89,7 @@ namespace VLoad.Tests
                 Assert.Contains("FRd,m = 1450.0 kN/m  MRd,S = 62.0 kNm/m", lines);
                 Assert.Contains("0008 | 230.3 | 13.5 | 122.0 | 19.7 | 141.7 | 0.10", lines);   // Md = 1.35 * 100 * 10 / 100
                 Assert.Contains("kQH = 0.023 (cm²/m)/(kN/m)  kQM = 0.085 (cm²/m)/(kNm/m)", lines);
+                Assert.Contains("Pos. 2 (transverse reinforcement):  min. 5.24 cm²/m (Ø10/15)", lines);   // moved up with its value
                 Assert.Contains(lines, l => l.EndsWith("  " + ui.F<TextEdit>("textEditEvidenceMd").Text));
             });
         }
