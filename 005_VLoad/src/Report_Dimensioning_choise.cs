@@ -195,7 +195,7 @@ namespace VLoad
                     // between 5 and 15. For example, a width of 48 gives 16 → 4 gaps (12), which
                     // means 5 bars.
                     abstandI = (abstandI2 - abstandI1) / zAbst;
-                    while (abstandI < 5 || abstandI > 15)
+                    while ((abstandI < 5 && zAbst > 1) || abstandI > 15)
                     {
                         if (abstandI < 5)
                             zAbst--;
@@ -212,7 +212,7 @@ namespace VLoad
                     // twice, for both sides, without end bars.
                     double abstand1 = bugel_length_long - bugel_length_short;
                     abstandI = abstand1 / zAbst;
-                    while (abstandI < 5 || abstandI > 15)
+                    while ((abstandI < 5 && zAbst > 1) || abstandI > 15)
                     {
                         if (abstandI < 5)
                             zAbst--;
@@ -376,7 +376,7 @@ namespace VLoad
                     double abstandIO = b - (b - b_neu) / 2 - d1 / 2 - d4 / 2;
                     double abstandIA;
                     abstandIA = (abstandIO - abstandIU) / zAbst;
-                    while (abstandIA < 5 || abstandIA > 15)
+                    while ((abstandIA < 5 && zAbst > 1) || abstandIA > 15)
                     {
                         if (abstandIA < 5)
                             zAbst--;
@@ -395,7 +395,7 @@ namespace VLoad
                     double abstandHO2 = v2;
                     double abstandHA = abstandHU2 - abstandHO2;
                     abstandIA = abstandHA / zAbst;
-                    while (abstandIA < 5 || abstandIA > 15)
+                    while ((abstandIA < 5 && zAbst > 1) || abstandIA > 15)
                     {
                         if (abstandIA < 5)
                             zAbst--;
