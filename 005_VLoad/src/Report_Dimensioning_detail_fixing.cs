@@ -63,8 +63,8 @@ namespace VLoad
         /// </summary>		
 		public void FillTable()
 		{
-			// Any exception aborts the rest of the filling silently. Controls that are not reached
-			// keep their designer content.
+			// Any exception aborts the rest of the filling and is passed on to the caller.
+			// Controls that are not reached keep their designer content.
 			try
 			{
 				// Collects the profile names of the project's profile type in database order.
@@ -80,8 +80,8 @@ namespace VLoad
 				foreach (DBEdit.DbEntry dbe in Global.cdb.entryList)
 				{
 					// The first entry with a matching name is taken. If no match is found,
-					// profForm stays null and the A/W access in table 1.2 throws, which the catch
-					// swallows.
+					// profForm stays null and the A/W access in table 1.2 throws, which aborts the
+					// filling.
 					if (dbe.profileName == ProfForm[Global.project.profileForm])
 					{
 						profForm = dbe;
@@ -172,8 +172,8 @@ namespace VLoad
 
 					rp11 = new List<object>();
 					// Rows are labelled with the first four characters of the description, so
-					// every desc must have at least 4 characters, or Substring throws and the rest
-					// of the page stays unfilled.
+					// every desc must have at least 4 characters, or Substring throws and the filling
+					// is aborted.
 					rp11.Add(lc.desc.Substring(0, 4));
 					if (Math.Abs(lc.M) <= m_rd)
 						rp11.Add(VLoad.Properties.ReportText.Table_yes);
@@ -211,8 +211,7 @@ namespace VLoad
 					// Ratio of the edge stress F/A + |M·100|/W of the non-repeated frequent case
 					// to that of the frequent case with the same index. The factor 100 scales M to
 					// match profForm.W. combListFreq must have at least as many entries as
-					// combListFreqNr, or the index throws and the catch leaves the page half
-					// filled.
+					// combListFreqNr, or the index throws and the filling is aborted.
 					double f_freq = (Global.evidence.combListFreqNr[i].F / profForm.A + Math.Abs(Global.evidence.combListFreqNr[i].M * 100) / profForm.W) / (Global.evidence.combListFreq[i].F / profForm.A + Math.Abs(Global.evidence.combListFreq[i].M * 100) / profForm.W);
 					// Reduction factor k_c/(1.22 + ratio). Example: k_c = 1.0 and a ratio of 1.0
 					// give 1/2.22 ≈ 0.45, which then scales both F_Rd_m and M_Rd_S.
@@ -577,7 +576,7 @@ namespace VLoad
 				xrRichTextpos3_aspl2.Rtf = Global.SetRichtext(xrRichTextpos3_aspl2);
 				xrRichTextpos3_max_aspl.Rtf = Global.SetRichtext(xrRichTextpos3_max_aspl);
 			}
-			catch (Exception) { }
+			catch (Exception) { throw; }
 		}
 
         /// <summary>

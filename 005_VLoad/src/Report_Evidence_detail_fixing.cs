@@ -34,7 +34,7 @@ namespace VLoad
         /// </summary>
         public void FillTable()
         {
-            // Any exception leaves the report partly filled without notice.
+            // Any exception aborts the filling and is passed on to the caller.
             try
             {   
                 //Profile name list
@@ -49,7 +49,7 @@ namespace VLoad
                 {
                     // The profile is found by name at position profileForm among profiles of the
                     // project's profile type, so profileForm is an index into that filtered list,
-                    // not into entryList; an index out of range ends FillTable through the catch.
+                    // not into entryList; an index out of range aborts FillTable.
                     if (curEntry.profileName == cur_list[Global.project.profileForm])
                     {
                         entry = curEntry;
@@ -134,7 +134,7 @@ namespace VLoad
                 }
                 // The table header occupies two rows, so the governing combination is bolded at
                 // row curMaxIndex + 2; an empty combList leaves curMaxIndex at -1 and the row
-                // lookup throws, which the catch below swallows.
+                // lookup throws and aborts the filling.
                 ReportGeneration.FillNonExTable(columns, xtraTableData, 0, xrPanelLfkTable.Controls, ReportGeneration.boldSmallArial, ReportGeneration.normalSmallArial, ReportGeneration.normalSmallArialGray, false).Rows[curMaxIndex + 2].Cells[6].Font = ReportGeneration.boldSmallArial.font;
                 // Ermüdung nachweisen
                 if(Global.evidence.ErmuedungsEvidence())
@@ -278,7 +278,7 @@ namespace VLoad
                     xrPanelErmuedung.Visible = false;
                 }
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
     }
 }
