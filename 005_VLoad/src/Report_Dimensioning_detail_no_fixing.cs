@@ -126,8 +126,8 @@ namespace VLoad
           max_W1 = Math.Max(max_W1, aq1);
 
           _dataRowList1 = new List<object>();
-          // Substring(0, 4) throws when desc is shorter than four characters. The outer catch then
-          // ends the whole fill, leaving later tables and texts unset.
+          // Substring(0, 4) throws when desc is shorter than four characters. This ends the whole
+          // fill, and the error is passed on to the caller.
           _dataRowList1.Add(comb.desc.Substring(0, 4));
           _dataRowList1.Add(comb.F);
           _dataRowList1.Add(aq1);
@@ -292,6 +292,7 @@ namespace VLoad
       }
       catch (Exception ex)
       {
+        throw;
       }
     }
 

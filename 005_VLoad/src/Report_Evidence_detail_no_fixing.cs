@@ -43,7 +43,7 @@ namespace VLoad
 
         /// <summary>
         /// Reads all values from Global.evidence, so the evidence must be calculated before this is
-        /// called. Any exception is swallowed and leaves the report partly filled.
+        /// called. Any exception aborts the filling and is passed on to the caller.
         /// </summary>
         public void FillTable()
         {
@@ -57,8 +57,8 @@ namespace VLoad
                         list.Add(entry.profileName);
                     }
                 }
-                // The matching entry is found but not used; the loop only throws, and so skips the
-                // rest, when profileForm is outside the range of the filtered list.
+                // The matching entry is found but not used; the loop only throws, and so aborts the
+                // filling, when profileForm is outside the range of the filtered list.
                 foreach (DbEntry entry2 in Global.cdb.entryList)
                 {
                     if (entry2.profileName == list[Global.project.profileForm])
@@ -138,6 +138,7 @@ namespace VLoad
             }
             catch (Exception )
             {
+                throw;
             }
         }
 
