@@ -33,20 +33,20 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J19_HelpFindsTheProgramDescriptionOfTheLanguageBesideTheProgram()
+        public void HelpFindsTheProgramDescriptionOfTheLanguageBesideTheProgram()
         {
             HelpDocument("barButtonItemHelpShow", "de", "PROGRAMMBESCHREIBUNG.pdf");
             HelpDocument("barButtonItemHelpShow", "en", "PROGRAM DESCRIPTION.pdf");
         }
 
         [Fact]
-        public void J20_HelpFindsTheApprovalDocumentBesideTheProgram()
+        public void HelpFindsTheApprovalDocumentBesideTheProgram()
         {
             HelpDocument("barButtonItemZulassung", "en", "Bauartgenehmigung.pdf");
         }
 
         [Fact]
-        public void J21_AboutShowsTheProgramAndItsDisclaimerButtonOpensTheLiabilityWindow()
+        public void AboutShowsTheProgramAndItsDisclaimerButtonOpensTheLiabilityWindow()
         {
             Ui ui = Ui.Run(u =>
             {
@@ -62,7 +62,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J22_GermanChosenInTheMenuIsSavedOnExitAndLoadedAgain()
+        public void GermanChosenInTheMenuIsSavedOnExitAndLoadedAgain()
         {
             string file = Path.Combine(Path.GetTempPath(), "settings_" + Guid.NewGuid().ToString("N") + ".xml");
             Global.settingsPath = file;

@@ -27,7 +27,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J03_NewCreatesAnUnsavedProjectAndCancelKeepsIt()
+        public void NewCreatesAnUnsavedProjectAndCancelKeepsIt()
         {
             Ui.Run(ui =>
             {
@@ -47,7 +47,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J04_OpenThroughTheDialogAndFromTheCommandLineKeepsTheStoredValues()
+        public void OpenThroughTheDialogAndFromTheCommandLineKeepsTheStoredValues()
         {
             string file = Ui.TempFile(), fixedFile = Ui.TempFile();
             Project p = Ui.Valid(false);
@@ -81,7 +81,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J05_SaveAsThenSaveAndTheFileReopensWithTheSameInput()
+        public void SaveAsThenSaveAndTheFileReopensWithTheSameInput()
         {
             string first = Ui.TempFile(), second = Ui.TempFile();
             Project p = Ui.Valid(true);
@@ -109,7 +109,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J06_ExitAsksToSaveAndCancelKeepsTheWindow()
+        public void ExitAsksToSaveAndCancelKeepsTheWindow()
         {
             Ui.Run(ui =>
             {
@@ -125,7 +125,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J07_ProjectDataIsWrittenToTheProjectWithTheAddressInBase64()
+        public void ProjectDataIsWrittenToTheProjectWithTheAddressInBase64()
         {
             Ui.Run(ui =>
             {
@@ -142,7 +142,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J08_ProfileTypeAndFormFillTheValuesAndThePropertiesWindow()
+        public void ProfileTypeAndFormFillTheValuesAndThePropertiesWindow()
         {
             Ui.Run(ui =>
             {
@@ -162,7 +162,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J09_FixingRaisesLeAndSwitchingItOffDropsHorizontalLoads()
+        public void FixingRaisesLeAndSwitchingItOffDropsHorizontalLoads()
         {
             Ui.Run(ui =>
             {
@@ -182,7 +182,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J10_GeometryEditsWriteBHAndLe()
+        public void GeometryEditsWriteBHAndLe()
         {
             Ui.Run(ui =>
             {
@@ -196,7 +196,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J11_ConcreteShowsFckRefusesTooLowGradesAndOpensTheInfoBox()
+        public void ConcreteShowsFckRefusesTooLowGradesAndOpensTheInfoBox()
         {
             Ui.Run(ui =>
             {
@@ -217,7 +217,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J12_ExpositionClassesSetCnomAndTheMinimumConcrete()
+        public void ExpositionClassesSetCnomAndTheMinimumConcrete()
         {
             Ui.Run(ui =>
             {
@@ -251,7 +251,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J13_LoadsAreAddedEditedDeletedAfterTheQuestionAndLimitedTo20()
+        public void LoadsAreAddedEditedDeletedAfterTheQuestionAndLimitedTo20()
         {
             Ui.Run(ui =>
             {
@@ -275,7 +275,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J14_StatusLineAndSketchesFollowTheInput()
+        public void StatusLineAndSketchesFollowTheInput()
         {
             Ui.Run(ui =>
             {
@@ -302,7 +302,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J15_EvidenceFillsTheResultsAndARejectedInputShowsTheMessage()
+        public void EvidenceFillsTheResultsAndARejectedInputShowsTheMessage()
         {
             Ui.Run(ui =>
             {
@@ -325,7 +325,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J16_DimensioningAutoChoiceAndTheCheckOfAChangedChoice()
+        public void DimensioningAutoChoiceAndTheCheckOfAChangedChoice()
         {
             Ui.Run(ui =>
             {

@@ -51,7 +51,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J17_J18_ReportTabListsTheSectionsAndTheReportHoldsTheComputedValues()
+        public void ReportTabListsTheSectionsAndTheReportHoldsTheComputedValues()
         {
             Ui.Run(ui =>
             {

@@ -95,7 +95,7 @@ namespace VLoad.Tests
         }
 
         [Fact]
-        public void J01_AcceptOpensTheMainWindowAndDeclineEndsWithoutIt()
+        public void AcceptOpensTheMainWindowAndDeclineEndsWithoutIt()
         {
             Assert.Equal(new[] { "MainForm" }, Start("simpleButtonYes"));
             Assert.Empty(Start("simpleButtonNo"));
