@@ -11,7 +11,7 @@ namespace VLoad.Resources
 {
 }
 
-// MainForm.3.cs imports this one; an empty namespace of another assembly is not visible from here.
+// MainForm.EvidenceAndReport.cs imports this one; an empty namespace of another assembly is not visible from here.
 namespace reportGeneration.Content
 {
 }

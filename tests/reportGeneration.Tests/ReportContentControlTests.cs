@@ -25,7 +25,7 @@ namespace reportGeneration.Tests
             throw new MissingFieldException(name);
         }
 
-        // The host side as VLoad sets it up (MainForm.5.cs, MainForm.cs:229): the library's layout
+        // The host side as VLoad sets it up (MainForm.ReportSections.cs, MainForm.cs:229): the library's layout
         // entries plus two own sections whose generators add a label each.
         private class Host
         {
