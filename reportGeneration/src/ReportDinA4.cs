@@ -1522,7 +1522,7 @@ namespace reportGeneration
             {
                 components.Dispose();
             }
-            if (disposing && registeredControls != null)
+            if (disposing)
             {
                 foreach (XRControl c in registeredControls)
                 {
