@@ -99,8 +99,6 @@ namespace VLoad
 
                 comboBoxEditPos5d.SelectedIndex = Global.project.pos5d;
 
-                comboBoxEditPos1s.SelectedIndex = Global.project.pos1s;
-
                 comboBoxEditPos2n.SelectedIndex = Global.project.pos2n;
 
                 comboBoxEditPos3n.SelectedIndex = Global.project.pos3n;
@@ -113,8 +111,6 @@ namespace VLoad
                     checkEditNoPos2.Checked = false;
                     checkEditNoPos2.Enabled = false;
 
-                    // The stored index pos1s is applied before this list is rebuilt, so it must
-                    // remain valid in whichever list ends up loaded.
                     comboBoxEditPos1s.Properties.Items.Clear();
                     foreach (double s in Global.s_list2)
                     {
@@ -140,6 +136,8 @@ namespace VLoad
 
                     comboBoxEditPos5d.Visible = false;
                 }
+                // The stored spacing index is applied once the matching list is loaded.
+                comboBoxEditPos1s.SelectedIndex = Global.project.pos1s;
                 // Called directly to bring the enabled state of the position 2 editors in line
                 // with the checkbox. This is needed because setting Checked to its current value
                 // raises no event.

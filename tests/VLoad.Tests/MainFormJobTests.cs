@@ -50,14 +50,16 @@ namespace VLoad.Tests
         public void OpenThroughTheDialogAndFromTheCommandLineKeepsTheStoredValues()
         {
             string file = Ui.TempFile(), fixedFile = Ui.TempFile();
-            Project p = Ui.Valid(false);
+            Project p = Ui.Valid(true);
             p.projectName = "Wall A";
+            p.pos1s = 1;
             Assert.True(Project.Save(file, p));
             Project z = Ui.Valid(true);   // Z 18 needs b >= 82: b 80 is kept and flagged
             z.profileType = 1;
             z.profileForm = 1;
             z.profileName = "Z 18";
             z.Le = 20;
+            z.pos1s = 2;
             Assert.True(Project.Save(fixedFile, z));
             Ui.Run(ui =>
             {
@@ -66,10 +68,14 @@ namespace VLoad.Tests
                 Assert.Equal(file, Global.filename);
                 Assert.Equal("Wall A", ui.F<TextEdit>("textEditProjectName").Text);
                 Assert.Equal("U 603", ui.F<ComboBoxEdit>("comboBoxEditProfileForm").SelectedItem);
+                var spacing = Ui.F<ComboBoxEdit>(ui.F<DimensioningControl>("dimensioningControl1"), "comboBoxEditPos1s");
+                Assert.Equal(Global.s_list2[1], spacing.SelectedItem);
                 ui.AnswerFile(fixedFile);
                 Click(ui, "barButtonItemFileOpen");
                 Assert.Equal(new[] { 80.0, 20.0 }, new[] { Global.project.b, Global.project.Le });
                 Assert.Equal(20m, ui.F<SpinEdit>("spinEditGeometry_Le").Value);
+                Assert.Equal(Global.s_list2[2], spacing.SelectedItem);   // the stored index in the fixing list
+                Assert.Equal(2, Global.project.pos1s);
                 Assert.Equal(string.Format(Ui.Txt("InputCheck_Wrong"), Ui.Txt("InputCheck_b_value")), Ui.F<LabelControl>(ui.F<StatusControl>("statusControl1"), "labelControlMsg").Text);
             });
             Ui.Run(ui =>
